@@ -1,0 +1,391 @@
+#pragma warning disable 1591
+
+namespace SvcWinProj {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("ProjectDataSet")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class ProjectDataSet : global::System.Data.DataSet
+    {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class TaskDataTable : global::System.Data.TypedTableBase<TaskRow>
+        {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            private void InitClass()
+            {
+                this.columnPROJ_UID = new global::System.Data.DataColumn("PROJ_UID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPROJ_UID);
+                this.columnTASK_UID = new global::System.Data.DataColumn("TASK_UID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_UID);
+                this.columnTASK_PARENT_UID = new global::System.Data.DataColumn("TASK_PARENT_UID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_PARENT_UID);
+                this.columnTASK_NAME = new global::System.Data.DataColumn("TASK_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_NAME);
+                this.columnTASK_ID = new global::System.Data.DataColumn("TASK_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_ID);
+                this.columnTASK_IS_MILESTONE = new global::System.Data.DataColumn("TASK_IS_MILESTONE", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_MILESTONE);
+                this.columnTASK_IS_SUMMARY = new global::System.Data.DataColumn("TASK_IS_SUMMARY", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_SUMMARY);
+                this.columnTASK_IS_MARKED = new global::System.Data.DataColumn("TASK_IS_MARKED", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_MARKED);
+                this.columnTASK_IGNORES_RES_CAL = new global::System.Data.DataColumn("TASK_IGNORES_RES_CAL", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IGNORES_RES_CAL);
+                this.columnTASK_IS_EFFORT_DRIVEN = new global::System.Data.DataColumn("TASK_IS_EFFORT_DRIVEN", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_EFFORT_DRIVEN);
+                this.columnTASK_IS_CRITICAL = new global::System.Data.DataColumn("TASK_IS_CRITICAL", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_CRITICAL);
+                this.columnTASK_IS_EXTERNAL = new global::System.Data.DataColumn("TASK_IS_EXTERNAL", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_EXTERNAL);
+                this.columnTASK_IS_FROM_FINISH_SUBPROJ = new global::System.Data.DataColumn("TASK_IS_FROM_FINISH_SUBPROJ", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_FROM_FINISH_SUBPROJ);
+                this.columnTASK_IS_OVERALLOCATED = new global::System.Data.DataColumn("TASK_IS_OVERALLOCATED", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_OVERALLOCATED);
+                this.columnTASK_IS_RECURRING = new global::System.Data.DataColumn("TASK_IS_RECURRING", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_RECURRING);
+                this.columnTASK_IS_RECURRING_SUMMARY = new global::System.Data.DataColumn("TASK_IS_RECURRING_SUMMARY", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_RECURRING_SUMMARY);
+                this.columnTASK_IS_SUBPROJ = new global::System.Data.DataColumn("TASK_IS_SUBPROJ", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_SUBPROJ);
+                this.columnTASK_IS_READONLY_SUBPROJ = new global::System.Data.DataColumn("TASK_IS_READONLY_SUBPROJ", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_READONLY_SUBPROJ);
+                this.columnTASK_LOCKDOWN_BY_MANAGER = new global::System.Data.DataColumn("TASK_LOCKDOWN_BY_MANAGER", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_LOCKDOWN_BY_MANAGER);
+                this.columnTASK_LEVELING_DELAY = new global::System.Data.DataColumn("TASK_LEVELING_DELAY", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_LEVELING_DELAY);
+                this.columnTASK_LEVELING_DELAY_FMT = new global::System.Data.DataColumn("TASK_LEVELING_DELAY_FMT", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_LEVELING_DELAY_FMT);
+                this.columnTASK_LEVELING_CAN_SPLIT = new global::System.Data.DataColumn("TASK_LEVELING_CAN_SPLIT", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_LEVELING_CAN_SPLIT);
+                this.columnTASK_LEVELING_ADJUSTS_ASSN = new global::System.Data.DataColumn("TASK_LEVELING_ADJUSTS_ASSN", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_LEVELING_ADJUSTS_ASSN);
+                this.columnTASK_DUR_IS_EST = new global::System.Data.DataColumn("TASK_DUR_IS_EST", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_DUR_IS_EST);
+                this.columnTASK_DUR = new global::System.Data.DataColumn("TASK_DUR", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_DUR);
+                this.columnTASK_DUR_FMT = new global::System.Data.DataColumn("TASK_DUR_FMT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_DUR_FMT);
+                this.columnTASK_DUR_VAR = new global::System.Data.DataColumn("TASK_DUR_VAR", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_DUR_VAR);
+                this.columnTASK_EAC = new global::System.Data.DataColumn("TASK_EAC", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_EAC);
+                this.columnTASK_VAC = new global::System.Data.DataColumn("TASK_VAC", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_VAC);
+                this.columnTASK_ACT_DUR = new global::System.Data.DataColumn("TASK_ACT_DUR", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_ACT_DUR);
+                this.columnTASK_REM_DUR = new global::System.Data.DataColumn("TASK_REM_DUR", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_REM_DUR);
+                this.columnTASK_CONSTRAINT_TYPE = new global::System.Data.DataColumn("TASK_CONSTRAINT_TYPE", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_CONSTRAINT_TYPE);
+                this.columnTASK_CONSTRAINT_DATE = new global::System.Data.DataColumn("TASK_CONSTRAINT_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_CONSTRAINT_DATE);
+                this.columnTASK_ACT_START = new global::System.Data.DataColumn("TASK_ACT_START", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_ACT_START);
+                this.columnTASK_ACT_FINISH = new global::System.Data.DataColumn("TASK_ACT_FINISH", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_ACT_FINISH);
+                this.columnTASK_PRIORITY = new global::System.Data.DataColumn("TASK_PRIORITY", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_PRIORITY);
+                this.columnTASK_PCT_COMP = new global::System.Data.DataColumn("TASK_PCT_COMP", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_PCT_COMP);
+                this.columnTASK_PCT_WORK_COMP = new global::System.Data.DataColumn("TASK_PCT_WORK_COMP", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_PCT_WORK_COMP);
+                this.columnTASK_TYPE = new global::System.Data.DataColumn("TASK_TYPE", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_TYPE);
+                this.columnTASK_FIXED_COST_ACCRUAL = new global::System.Data.DataColumn("TASK_FIXED_COST_ACCRUAL", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_FIXED_COST_ACCRUAL);
+                this.columnTASK_DEADLINE = new global::System.Data.DataColumn("TASK_DEADLINE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_DEADLINE);
+                this.columnTASK_WORK = new global::System.Data.DataColumn("TASK_WORK", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_WORK);
+                this.columnTASK_OVT_WORK = new global::System.Data.DataColumn("TASK_OVT_WORK", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_OVT_WORK);
+                this.columnTASK_REG_WORK = new global::System.Data.DataColumn("TASK_REG_WORK", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_REG_WORK);
+                this.columnTASK_ACT_WORK = new global::System.Data.DataColumn("TASK_ACT_WORK", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_ACT_WORK);
+                this.columnTASK_ACT_OVT_WORK = new global::System.Data.DataColumn("TASK_ACT_OVT_WORK", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_ACT_OVT_WORK);
+                this.columnTASK_REM_WORK = new global::System.Data.DataColumn("TASK_REM_WORK", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_REM_WORK);
+                this.columnTASK_REM_OVT_WORK = new global::System.Data.DataColumn("TASK_REM_OVT_WORK", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_REM_OVT_WORK);
+                this.columnTASK_COST = new global::System.Data.DataColumn("TASK_COST", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_COST);
+                this.columnTASK_OVT_COST = new global::System.Data.DataColumn("TASK_OVT_COST", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_OVT_COST);
+                this.columnTASK_FIXED_COST = new global::System.Data.DataColumn("TASK_FIXED_COST", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_FIXED_COST);
+                this.columnTASK_ACT_COST = new global::System.Data.DataColumn("TASK_ACT_COST", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_ACT_COST);
+                this.columnTASK_ACT_OVT_COST = new global::System.Data.DataColumn("TASK_ACT_OVT_COST", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_ACT_OVT_COST);
+                this.columnTASK_REM_COST = new global::System.Data.DataColumn("TASK_REM_COST", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_REM_COST);
+                this.columnTASK_REM_OVT_COST = new global::System.Data.DataColumn("TASK_REM_OVT_COST", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_REM_OVT_COST);
+                this.columnTASK_PHY_PCT_COMP = new global::System.Data.DataColumn("TASK_PHY_PCT_COMP", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_PHY_PCT_COMP);
+                this.columnTASK_EVMETHOD = new global::System.Data.DataColumn("TASK_EVMETHOD", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_EVMETHOD);
+                this.columnTASK_OUTLINE_LEVEL = new global::System.Data.DataColumn("TASK_OUTLINE_LEVEL", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_OUTLINE_LEVEL);
+                this.columnTASK_OUTLINE_NUM = new global::System.Data.DataColumn("TASK_OUTLINE_NUM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_OUTLINE_NUM);
+                this.columnTASK_CAL_UID = new global::System.Data.DataColumn("TASK_CAL_UID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_CAL_UID);
+                this.columnTASK_START_DATE = new global::System.Data.DataColumn("TASK_START_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_START_DATE);
+                this.columnTASK_START_VAR = new global::System.Data.DataColumn("TASK_START_VAR", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_START_VAR);
+                this.columnTASK_FINISH_DATE = new global::System.Data.DataColumn("TASK_FINISH_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_FINISH_DATE);
+                this.columnTASK_FINISH_VAR = new global::System.Data.DataColumn("TASK_FINISH_VAR", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_FINISH_VAR);
+                this.columnTASK_RESUME_DATE = new global::System.Data.DataColumn("TASK_RESUME_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_RESUME_DATE);
+                this.columnTASK_STOP_DATE = new global::System.Data.DataColumn("TASK_STOP_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_STOP_DATE);
+                this.columnTASK_PRELEVELED_START = new global::System.Data.DataColumn("TASK_PRELEVELED_START", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_PRELEVELED_START);
+                this.columnTASK_PRELEVELED_FINISH = new global::System.Data.DataColumn("TASK_PRELEVELED_FINISH", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_PRELEVELED_FINISH);
+                this.columnTASK_EARLY_START = new global::System.Data.DataColumn("TASK_EARLY_START", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_EARLY_START);
+                this.columnTASK_EARLY_FINISH = new global::System.Data.DataColumn("TASK_EARLY_FINISH", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_EARLY_FINISH);
+                this.columnTASK_LATE_START = new global::System.Data.DataColumn("TASK_LATE_START", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_LATE_START);
+                this.columnTASK_LATE_FINISH = new global::System.Data.DataColumn("TASK_LATE_FINISH", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_LATE_FINISH);
+                this.columnTB_START = new global::System.Data.DataColumn("TB_START", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTB_START);
+                this.columnTB_FINISH = new global::System.Data.DataColumn("TB_FINISH", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTB_FINISH);
+                this.columnTB_COST = new global::System.Data.DataColumn("TB_COST", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTB_COST);
+                this.columnTB_WORK = new global::System.Data.DataColumn("TB_WORK", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTB_WORK);
+                this.columnTB_DUR = new global::System.Data.DataColumn("TB_DUR", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTB_DUR);
+                this.columnTB_DUR_FMT = new global::System.Data.DataColumn("TB_DUR_FMT", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTB_DUR_FMT);
+                this.columnTASK_BCWS = new global::System.Data.DataColumn("TASK_BCWS", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_BCWS);
+                this.columnTASK_BCWP = new global::System.Data.DataColumn("TASK_BCWP", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_BCWP);
+                this.columnTASK_ACWP = new global::System.Data.DataColumn("TASK_ACWP", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_ACWP);
+                this.columnTASK_FREE_SLACK = new global::System.Data.DataColumn("TASK_FREE_SLACK", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_FREE_SLACK);
+                this.columnTASK_TOTAL_SLACK = new global::System.Data.DataColumn("TASK_TOTAL_SLACK", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_TOTAL_SLACK);
+                this.columnTASK_HAS_LINKED_FIELDS = new global::System.Data.DataColumn("TASK_HAS_LINKED_FIELDS", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_HAS_LINKED_FIELDS);
+                this.columnTASK_WBS = new global::System.Data.DataColumn("TASK_WBS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_WBS);
+                this.columnAddPosition = new global::System.Data.DataColumn("AddPosition", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddPosition);
+                this.columnAddAfterTaskUID = new global::System.Data.DataColumn("AddAfterTaskUID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddAfterTaskUID);
+                this.columnDurationType = new global::System.Data.DataColumn("DurationType", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDurationType);
+                this.columnWOBJ_DOC_REF_CNT = new global::System.Data.DataColumn("WOBJ_DOC_REF_CNT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWOBJ_DOC_REF_CNT);
+                this.columnWOBJ_ISSUE_REF_CNT = new global::System.Data.DataColumn("WOBJ_ISSUE_REF_CNT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWOBJ_ISSUE_REF_CNT);
+                this.columnWOBJ_RISK_REF_CNT = new global::System.Data.DataColumn("WOBJ_RISK_REF_CNT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWOBJ_RISK_REF_CNT);
+                this.columnWOBJ_OTHER_REF_CNT = new global::System.Data.DataColumn("WOBJ_OTHER_REF_CNT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWOBJ_OTHER_REF_CNT);
+                this.columnCREATED_DATE = new global::System.Data.DataColumn("CREATED_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCREATED_DATE);
+                this.columnMOD_DATE = new global::System.Data.DataColumn("MOD_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMOD_DATE);
+                this.columnPROJ_NAME = new global::System.Data.DataColumn("PROJ_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPROJ_NAME);
+                this.columnPROJ_TYPE = new global::System.Data.DataColumn("PROJ_TYPE", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPROJ_TYPE);
+                this.columnPROJ_OPT_CURRENCY_DIGITS = new global::System.Data.DataColumn("PROJ_OPT_CURRENCY_DIGITS", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPROJ_OPT_CURRENCY_DIGITS);
+                this.columnPROJ_OPT_CURRENCY_POSITION = new global::System.Data.DataColumn("PROJ_OPT_CURRENCY_POSITION", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPROJ_OPT_CURRENCY_POSITION);
+                this.columnPROJ_OPT_CURRENCY_SYMBOL = new global::System.Data.DataColumn("PROJ_OPT_CURRENCY_SYMBOL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPROJ_OPT_CURRENCY_SYMBOL);
+                this.columnTASK_EXT_PROJ_UID = new global::System.Data.DataColumn("TASK_EXT_PROJ_UID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_EXT_PROJ_UID);
+                this.columnTASK_BUDGET_COST = new global::System.Data.DataColumn("TASK_BUDGET_COST", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_BUDGET_COST);
+                this.columnTASK_IS_NULL = new global::System.Data.DataColumn("TASK_IS_NULL", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_NULL);
+                this.columnTASK_BUDGET_WORK = new global::System.Data.DataColumn("TASK_BUDGET_WORK", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_BUDGET_WORK);
+                this.columnTASK_CONTACT = new global::System.Data.DataColumn("TASK_CONTACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_CONTACT);
+                this.columnTASK_COST_VAR = new global::System.Data.DataColumn("TASK_COST_VAR", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_COST_VAR);
+                this.columnTASK_CPI = new global::System.Data.DataColumn("TASK_CPI", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_CPI);
+                this.columnTASK_CV = new global::System.Data.DataColumn("TASK_CV", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_CV);
+                this.columnTaskCVP = new global::System.Data.DataColumn("TaskCVP", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskCVP);
+                this.columnTASK_START_SLACK = new global::System.Data.DataColumn("TASK_START_SLACK", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_START_SLACK);
+                this.columnTASK_FINISH_SLACK = new global::System.Data.DataColumn("TASK_FINISH_SLACK", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_FINISH_SLACK);
+                this.columnTASK_HYPERLINK_FRIENDLY_NAME = new global::System.Data.DataColumn("TASK_HYPERLINK_FRIENDLY_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_HYPERLINK_FRIENDLY_NAME);
+                this.columnTASK_HYPERLINK_ADDRESS = new global::System.Data.DataColumn("TASK_HYPERLINK_ADDRESS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_HYPERLINK_ADDRESS);
+                this.columnTASK_HYPERLINK_SUB_ADDRESS = new global::System.Data.DataColumn("TASK_HYPERLINK_SUB_ADDRESS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_HYPERLINK_SUB_ADDRESS);
+                this.columnTASK_IS_ROLLED_UP = new global::System.Data.DataColumn("TASK_IS_ROLLED_UP", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_ROLLED_UP);
+                this.columnTASK_NOTES = new global::System.Data.DataColumn("TASK_NOTES", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_NOTES);
+                this.columnTASK_SPI = new global::System.Data.DataColumn("TASK_SPI", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_SPI);
+                this.columnTASK_SV = new global::System.Data.DataColumn("TASK_SV", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_SV);
+                this.columnTaskSVP = new global::System.Data.DataColumn("TaskSVP", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaskSVP);
+                this.columnTASK_TCPI = new global::System.Data.DataColumn("TASK_TCPI", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_TCPI);
+                this.columnTASK_WORK_VAR = new global::System.Data.DataColumn("TASK_WORK_VAR", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_WORK_VAR);
+                this.columnTASK_COMPLETE_THROUGH = new global::System.Data.DataColumn("TASK_COMPLETE_THROUGH", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_COMPLETE_THROUGH);
+                this.columnTASK_IS_MANUAL = new global::System.Data.DataColumn("TASK_IS_MANUAL", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_MANUAL);
+                this.columnTASK_IS_ACTIVE = new global::System.Data.DataColumn("TASK_IS_ACTIVE", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_ACTIVE);
+                this.columnTASK_IS_DISPSUMMARY = new global::System.Data.DataColumn("TASK_IS_DISPSUMMARY", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_IS_DISPSUMMARY);
+                this.columnTASK_SCHED_START = new global::System.Data.DataColumn("TASK_SCHED_START", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_SCHED_START);
+                this.columnTASK_SCHED_FINISH = new global::System.Data.DataColumn("TASK_SCHED_FINISH", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_SCHED_FINISH);
+                this.columnTASK_START_TXT = new global::System.Data.DataColumn("TASK_START_TXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_START_TXT);
+                this.columnTASK_FINISH_TXT = new global::System.Data.DataColumn("TASK_FINISH_TXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_FINISH_TXT);
+                this.columnTASK_SCHED_DUR = new global::System.Data.DataColumn("TASK_SCHED_DUR", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_SCHED_DUR);
+                this.columnTASK_SCHED_DUR_FMT = new global::System.Data.DataColumn("TASK_SCHED_DUR_FMT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_SCHED_DUR_FMT);
+                this.columnTASK_DUR_TXT = new global::System.Data.DataColumn("TASK_DUR_TXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTASK_DUR_TXT);
+                this.columnStatusManager = new global::System.Data.DataColumn("StatusManager", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusManager);
+				this.Constraints.Add(new global::System.Data.UniqueConstraint("TaskKey", new global::System.Data.DataColumn[] {
+								this.columnTASK_UID,
+								this.columnPROJ_UID}, true));
+                this.columnPROJ_UID.AllowDBNull = false;
+                this.columnTASK_UID.AllowDBNull = false;
+                this.columnTASK_PARENT_UID.ReadOnly = true;
+                this.columnTASK_ID.ReadOnly = true;
+                this.columnTASK_IS_SUMMARY.ReadOnly = true;
+                this.columnTASK_IGNORES_RES_CAL.ReadOnly = true;
+                this.columnTASK_IS_CRITICAL.ReadOnly = true;
+                this.columnTASK_IS_EXTERNAL.ReadOnly = true;
+                this.columnTASK_IS_FROM_FINISH_SUBPROJ.ReadOnly = true;
+                this.columnTASK_IS_OVERALLOCATED.ReadOnly = true;
+                this.columnTASK_IS_RECURRING.ReadOnly = true;
+                this.columnTASK_IS_RECURRING_SUMMARY.ReadOnly = true;
+                this.columnTASK_IS_SUBPROJ.ReadOnly = true;
+                this.columnTASK_IS_READONLY_SUBPROJ.ReadOnly = true;
+                this.columnTASK_LOCKDOWN_BY_MANAGER.AllowDBNull = false;
+                this.columnTASK_LOCKDOWN_BY_MANAGER.DefaultValue = false;
+                this.columnTASK_LEVELING_DELAY_FMT.ReadOnly = true;
+                this.columnTASK_DUR_VAR.ReadOnly = true;
+                this.columnTASK_EAC.ReadOnly = true;
+                this.columnTASK_VAC.ReadOnly = true;
+                this.columnTASK_ACT_DUR.ReadOnly = true;
+                this.columnTASK_OVT_WORK.ReadOnly = true;
+                this.columnTASK_REG_WORK.ReadOnly = true;
+                this.columnTASK_ACT_OVT_WORK.ReadOnly = true;
+                this.columnTASK_REM_OVT_WORK.ReadOnly = true;
+                this.columnTASK_OVT_COST.ReadOnly = true;
+                this.columnTASK_ACT_OVT_COST.ReadOnly = true;
+                this.columnTASK_REM_COST.ReadOnly = true;
+                this.columnTASK_REM_OVT_COST.ReadOnly = true;
+                this.columnTASK_OUTLINE_NUM.ReadOnly = true;
+                this.columnTASK_CAL_UID.ReadOnly = true;
+                this.columnTASK_START_VAR.ReadOnly = true;
+                this.columnTASK_FINISH_VAR.ReadOnly = true;
+                this.columnTASK_RESUME_DATE.ReadOnly = true;
+                this.columnTASK_STOP_DATE.ReadOnly = true;
+                this.columnTASK_PRELEVELED_START.ReadOnly = true;
+                this.columnTASK_PRELEVELED_FINISH.ReadOnly = true;
+                this.columnTASK_EARLY_START.ReadOnly = true;
+                this.columnTASK_EARLY_FINISH.ReadOnly = true;
+                this.columnTASK_LATE_START.ReadOnly = true;
+                this.columnTASK_LATE_FINISH.ReadOnly = true;
+                this.columnTB_START.ReadOnly = true;
+                this.columnTB_FINISH.ReadOnly = true;
+                this.columnTB_COST.ReadOnly = true;
+                this.columnTB_WORK.ReadOnly = true;
+                this.columnTB_DUR.ReadOnly = true;
+                this.columnTB_DUR_FMT.ReadOnly = true;
+                this.columnTASK_BCWS.ReadOnly = true;
+                this.columnTASK_BCWP.ReadOnly = true;
+                this.columnTASK_ACWP.ReadOnly = true;
+                this.columnTASK_FREE_SLACK.ReadOnly = true;
+                this.columnTASK_TOTAL_SLACK.ReadOnly = true;
+                this.columnTASK_HAS_LINKED_FIELDS.ReadOnly = true;
+                this.columnWOBJ_DOC_REF_CNT.ReadOnly = true;
+                this.columnWOBJ_ISSUE_REF_CNT.ReadOnly = true;
+                this.columnWOBJ_RISK_REF_CNT.ReadOnly = true;
+                this.columnWOBJ_OTHER_REF_CNT.ReadOnly = true;
+                this.columnCREATED_DATE.ReadOnly = true;
+                this.columnMOD_DATE.ReadOnly = true;
+                this.columnPROJ_NAME.ReadOnly = true;
+                this.columnPROJ_TYPE.ReadOnly = true;
+                this.columnPROJ_OPT_CURRENCY_DIGITS.ReadOnly = true;
+                this.columnPROJ_OPT_CURRENCY_POSITION.ReadOnly = true;
+                this.columnPROJ_OPT_CURRENCY_SYMBOL.ReadOnly = true;
+                this.columnTASK_EXT_PROJ_UID.ReadOnly = true;
+                this.columnTASK_BUDGET_COST.ReadOnly = true;
+                this.columnTASK_IS_NULL.ReadOnly = true;
+                this.columnTASK_BUDGET_WORK.ReadOnly = true;
+                this.columnTASK_CONTACT.ReadOnly = true;
+                this.columnTASK_COST_VAR.ReadOnly = true;
+                this.columnTASK_CPI.ReadOnly = true;
+                this.columnTASK_CV.ReadOnly = true;
+                this.columnTaskCVP.ReadOnly = true;
+                this.columnTASK_START_SLACK.ReadOnly = true;
+                this.columnTASK_FINISH_SLACK.ReadOnly = true;
+                this.columnTASK_HYPERLINK_FRIENDLY_NAME.ReadOnly = true;
+                this.columnTASK_HYPERLINK_ADDRESS.ReadOnly = true;
+                this.columnTASK_HYPERLINK_SUB_ADDRESS.ReadOnly = true;
+                this.columnTASK_IS_ROLLED_UP.ReadOnly = true;
+                this.columnTASK_NOTES.ReadOnly = true;
+                this.columnTASK_SPI.ReadOnly = true;
+                this.columnTASK_SV.ReadOnly = true;
+                this.columnTaskSVP.ReadOnly = true;
+                this.columnTASK_TCPI.ReadOnly = true;
+                this.columnTASK_WORK_VAR.ReadOnly = true;
+                this.columnTASK_COMPLETE_THROUGH.ReadOnly = true;
+                this.columnTASK_SCHED_START.ReadOnly = true;
+                this.columnTASK_SCHED_FINISH.ReadOnly = true;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,806 @@
+#pragma warning disable 1591
+
+namespace SvcWinProj {
+    
+    public partial class ProjectDataSet : global::System.Data.DataSet {
+
+
+
+        public partial class AssignmentDataTable : global::System.Data.TypedTableBase<AssignmentRow> {
+
+            /// <summary>
+            /// Each column property returns the DataColumn object itself, not a value. It is for
+            /// indexing rows, building Select and sort expressions, or binding. The result depends
+            /// on the cached field holding this table's column, which is why Clone refreshes the
+            /// fields. DebuggerNonUserCode makes the debugger step over these accessors.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RES_UIDColumn {
+                get {
+                    return this.columnRES_UID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_PARENT_UIDColumn {
+                get {
+                    return this.columnASSN_PARENT_UID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_ACT_STARTColumn {
+                get {
+                    return this.columnASSN_ACT_START;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_ACT_FINISHColumn {
+                get {
+                    return this.columnASSN_ACT_FINISH;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_WORK_CONTOURColumn {
+                get {
+                    return this.columnASSN_WORK_CONTOUR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_DELAYColumn {
+                get {
+                    return this.columnASSN_DELAY;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_LEVELING_DELAYColumn {
+                get {
+                    return this.columnASSN_LEVELING_DELAY;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_COST_RATE_TABLEColumn {
+                get {
+                    return this.columnASSN_COST_RATE_TABLE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_UNITSColumn {
+                get {
+                    return this.columnASSN_UNITS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_WORKColumn {
+                get {
+                    return this.columnASSN_WORK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_ACT_WORKColumn {
+                get {
+                    return this.columnASSN_ACT_WORK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_REG_WORKColumn {
+                get {
+                    return this.columnASSN_REG_WORK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_OVT_WORKColumn {
+                get {
+                    return this.columnASSN_OVT_WORK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_REM_WORKColumn {
+                get {
+                    return this.columnASSN_REM_WORK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_ACT_OVT_WORKColumn {
+                get {
+                    return this.columnASSN_ACT_OVT_WORK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_REM_OVT_WORKColumn {
+                get {
+                    return this.columnASSN_REM_OVT_WORK;
+                }
+            }
+
+            /// <summary>
+            /// The AddAssignmentRow parameter for this column is a non-nullable DateTime. An
+            /// assignment without a date can reach this column only through a row filled by hand,
+            /// not through that overload.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_START_DATEColumn {
+                get {
+                    return this.columnASSN_START_DATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_FINISH_DATEColumn {
+                get {
+                    return this.columnASSN_FINISH_DATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AB_WORKColumn {
+                get {
+                    return this.columnAB_WORK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AB_STARTColumn {
+                get {
+                    return this.columnAB_START;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AB_FINISHColumn {
+                get {
+                    return this.columnAB_FINISH;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AB_COST_PER_USEColumn {
+                get {
+                    return this.columnAB_COST_PER_USE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AB_COSTColumn {
+                get {
+                    return this.columnAB_COST;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_RESUME_DATEColumn {
+                get {
+                    return this.columnASSN_RESUME_DATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_STOP_DATEColumn {
+                get {
+                    return this.columnASSN_STOP_DATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_ENTSUMPROJIDColumn {
+                get {
+                    return this.columnASSN_ENTSUMPROJID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_COSTColumn {
+                get {
+                    return this.columnASSN_COST;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_ACT_COSTColumn {
+                get {
+                    return this.columnASSN_ACT_COST;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_ACT_OVT_COSTColumn {
+                get {
+                    return this.columnASSN_ACT_OVT_COST;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_REM_COSTColumn {
+                get {
+                    return this.columnASSN_REM_COST;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_REM_OVT_COSTColumn {
+                get {
+                    return this.columnASSN_REM_OVT_COST;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_OVT_COSTColumn {
+                get {
+                    return this.columnASSN_OVT_COST;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TASK_NAMEColumn {
+                get {
+                    return this.columnTASK_NAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RES_NAMEColumn {
+                get {
+                    return this.columnRES_NAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_PCT_WORK_COMPLETEColumn {
+                get {
+                    return this.columnASSN_PCT_WORK_COMPLETE;
+                }
+            }
+
+            /// <summary>
+            /// Stored as received, like the other earned-value columns below. Nothing in this table
+            /// computes or cross-checks these figures.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_ACWPColumn {
+                get {
+                    return this.columnASSN_ACWP;
+                }
+            }
+
+            /// <summary>
+            /// With the standard earned-value relations, BCWP is the base for both variances below.
+            /// For example, BCWP 800 against ACWP 1000 gives a cost variance of 800 - 1000 = -200.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_BCWPColumn {
+                get {
+                    return this.columnASSN_BCWP;
+                }
+            }
+
+            /// <summary>
+            /// Paired with BCWP for the schedule variance. For example, BCWP 800 against BCWS 900
+            /// gives 800 - 900 = -100.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_BCWSColumn {
+                get {
+                    return this.columnASSN_BCWS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_BOOKING_TYPEColumn {
+                get {
+                    return this.columnASSN_BOOKING_TYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_DEMAND_REQColumn {
+                get {
+                    return this.columnASSN_DEMAND_REQ;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_MATERIAL_RATE_FMTColumn {
+                get {
+                    return this.columnASSN_MATERIAL_RATE_FMT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_DELAY_FMTColumn {
+                get {
+                    return this.columnASSN_DELAY_FMT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_START_VARColumn {
+                get {
+                    return this.columnASSN_START_VAR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_FINISH_VARColumn {
+                get {
+                    return this.columnASSN_FINISH_VAR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_HAS_LINKED_FIELDSColumn {
+                get {
+                    return this.columnASSN_HAS_LINKED_FIELDS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WASSN_LOCKDOWN_BY_MANAGERColumn {
+                get {
+                    return this.columnWASSN_LOCKDOWN_BY_MANAGER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_IS_CONFIRMEDColumn {
+                get {
+                    return this.columnASSN_IS_CONFIRMED;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_IS_PUBLISHEDColumn {
+                get {
+                    return this.columnASSN_IS_PUBLISHED;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_IS_OVERALLOCATEDColumn {
+                get {
+                    return this.columnASSN_IS_OVERALLOCATED;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_RES_TYPEColumn {
+                get {
+                    return this.columnASSN_RES_TYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_RESPONSE_PENDINGColumn {
+                get {
+                    return this.columnASSN_RESPONSE_PENDING;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_UPDATE_NEEDEDColumn {
+                get {
+                    return this.columnASSN_UPDATE_NEEDED;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RES_UID_OWNERColumn {
+                get {
+                    return this.columnRES_UID_OWNER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_BUDGET_COSTColumn {
+                get {
+                    return this.columnASSN_BUDGET_COST;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_BUDGET_WORKColumn {
+                get {
+                    return this.columnASSN_BUDGET_WORK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROJ_NAMEColumn {
+                get {
+                    return this.columnPROJ_NAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROJ_OPT_CURRENCY_DIGITSColumn {
+                get {
+                    return this.columnPROJ_OPT_CURRENCY_DIGITS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROJ_OPT_CURRENCY_POSITIONColumn {
+                get {
+                    return this.columnPROJ_OPT_CURRENCY_POSITION;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROJ_OPT_CURRENCY_SYMBOLColumn {
+                get {
+                    return this.columnPROJ_OPT_CURRENCY_SYMBOL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_COST_VARColumn {
+                get {
+                    return this.columnASSN_COST_VAR;
+                }
+            }
+
+            /// <summary>
+            /// By the standard relation CV = BCWP - ACWP, a negative value means more was spent
+            /// than the work performed was budgeted for. This column holds whatever value the row
+            /// was given, so it may differ from a value recomputed from the columns above.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_CVColumn {
+                get {
+                    return this.columnASSN_CV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_HYPERLINK_FRIENDLY_NAMEColumn {
+                get {
+                    return this.columnASSN_HYPERLINK_FRIENDLY_NAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_HYPERLINK_ADDRESSColumn {
+                get {
+                    return this.columnASSN_HYPERLINK_ADDRESS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AssignmentHyperlinkHrefColumn {
+                get {
+                    return this.columnAssignmentHyperlinkHref;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_NOTESColumn {
+                get {
+                    return this.columnASSN_NOTES;
+                }
+            }
+
+            /// <summary>
+            /// By the standard relation SV = BCWP - BCWS, a negative value means less work was
+            /// performed than was scheduled. As with CV, the stored value is not recomputed here.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_SVColumn {
+                get {
+                    return this.columnASSN_SV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_VACColumn {
+                get {
+                    return this.columnASSN_VAC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ASSN_WORK_VARColumn {
+                get {
+                    return this.columnASSN_WORK_VAR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RES_MATERIAL_LABELColumn {
+                get {
+                    return this.columnRES_MATERIAL_LABEL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RES_BOOKING_TYPEColumn {
+                get {
+                    return this.columnRES_BOOKING_TYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RES_TYPEColumn {
+                get {
+                    return this.columnRES_TYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RES_GROUPColumn {
+                get {
+                    return this.columnRES_GROUP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResourceIsGenericColumn {
+                get {
+                    return this.columnResourceIsGeneric;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MOD_DATEColumn {
+                get {
+                    return this.columnMOD_DATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CREATED_DATEColumn {
+                get {
+                    return this.columnCREATED_DATE;
+                }
+            }
+            
+            /// <summary>
+            /// Rows.Count includes rows marked Deleted until AcceptChanges removes them. So Count
+            /// can be larger than the number of rows whose values can be read. Browsable(false)
+            /// keeps this property out of designer property grids.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            /// <summary>
+            /// Valid indexes run from 0 to Count - 1, and anything outside throws
+            /// IndexOutOfRangeException. A row returned here may be in the Deleted state. Reading
+            /// its current values then throws DeletedRowInaccessibleException.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AssignmentRow this[int index] {
+                get {
+                    return ((AssignmentRow)(this.Rows[index]));
+                }
+            }
+            
+            /// <summary>
+            /// Handlers are kept in the aft delegate field and combined in subscription order.
+            /// Removing the last handler sets the field back to null, so any code that invokes aft
+            /// must check it for null first.
+            /// </summary>
+            public event AssignmentRowChangeEventHandler AssignmentRowChanging {
+                add {
+                    // Delegate.Combine with a null value returns the existing delegate unchanged.
+                    // Subscribing null is therefore a no-op, and subscribing the same handler
+                    // twice makes it run twice.
+                    this.aft = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Combine(this.aft, value)));
+                }
+                remove {
+                    // Delegate.Remove drops only the last matching registration and does nothing
+                    // when the handler was never added.
+                    this.aft = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Remove(this.aft, value)));
+                }
+            }
+            
+            /// <summary>
+            /// Same storage pattern as AssignmentRowChanging, with handlers kept in afu.
+            /// </summary>
+            public event AssignmentRowChangeEventHandler AssignmentRowChanged {
+                add {
+                    this.afu = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Combine(this.afu, value)));
+                }
+                remove {
+                    this.afu = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Remove(this.afu, value)));
+                }
+            }
+            
+            /// <summary>
+            /// Same storage pattern, with handlers kept in afv.
+            /// </summary>
+            public event AssignmentRowChangeEventHandler AssignmentRowDeleting {
+                add {
+                    this.afv = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Combine(this.afv, value)));
+                }
+                remove {
+                    this.afv = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Remove(this.afv, value)));
+                }
+            }
+            
+            /// <summary>
+            /// Same storage pattern, with handlers kept in afw.
+            /// </summary>
+            public event AssignmentRowChangeEventHandler AssignmentRowDeleted {
+                add {
+                    this.afw = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Combine(this.afw, value)));
+                }
+                remove {
+                    this.afw = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Remove(this.afw, value)));
+                }
+            }
+
+            /// <summary>
+            /// The row must be detached and must come from this table's NewRow. Adding a row that
+            /// already belongs to a table throws ArgumentException, and constraints are checked as
+            /// in the other overload.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddAssignmentRow(AssignmentRow row) {
+                this.Rows.Add(row);
+            }
+
+            /// <summary>
+            /// Builds a row from one value per column and adds it in a single step. Every parameter
+            /// is a non-nullable type, so this overload cannot leave a column as DBNull. Callers
+            /// that need an empty date or number should fill a row from NewRow and pass it to the
+            /// other AddAssignmentRow overload.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AssignmentRow AddAssignmentRow(System.Guid PROJ_UID, System.Guid TASK_UID, System.Guid ASSN_UID, System.Guid RES_UID, System.Guid ASSN_PARENT_UID, System.DateTime ASSN_ACT_START, System.DateTime ASSN_ACT_FINISH, int ASSN_WORK_CONTOUR, int ASSN_DELAY, int ASSN_LEVELING_DELAY, int ASSN_COST_RATE_TABLE, double ASSN_UNITS, double ASSN_WORK, double ASSN_ACT_WORK, double ASSN_REG_WORK, double ASSN_OVT_WORK, double ASSN_REM_WORK, double ASSN_ACT_OVT_WORK, double ASSN_REM_OVT_WORK, System.DateTime ASSN_START_DATE, System.DateTime ASSN_FINISH_DATE, double AB_WORK, System.DateTime AB_START, System.DateTime AB_FINISH, double AB_COST_PER_USE, double AB_COST, System.DateTime ASSN_RESUME_DATE, System.DateTime ASSN_STOP_DATE, int ASSN_ENTSUMPROJID, double ASSN_COST, double ASSN_ACT_COST, double ASSN_ACT_OVT_COST, double ASSN_REM_COST, double ASSN_REM_OVT_COST, double ASSN_OVT_COST, string TASK_NAME, string RES_NAME, int ASSN_PCT_WORK_COMPLETE, double ASSN_ACWP, double ASSN_BCWP, double ASSN_BCWS, short ASSN_BOOKING_TYPE, byte ASSN_DEMAND_REQ, short ASSN_MATERIAL_RATE_FMT, short ASSN_DELAY_FMT, int ASSN_START_VAR, int ASSN_FINISH_VAR, bool ASSN_HAS_LINKED_FIELDS, bool WASSN_LOCKDOWN_BY_MANAGER, bool ASSN_IS_CONFIRMED, bool ASSN_IS_PUBLISHED, bool ASSN_IS_OVERALLOCATED, bool ASSN_RES_TYPE, bool ASSN_RESPONSE_PENDING, bool ASSN_UPDATE_NEEDED, System.Guid RES_UID_OWNER, double ASSN_BUDGET_COST, double ASSN_BUDGET_WORK, string PROJ_NAME, int PROJ_OPT_CURRENCY_DIGITS, int PROJ_OPT_CURRENCY_POSITION, string PROJ_OPT_CURRENCY_SYMBOL, double ASSN_COST_VAR, double ASSN_CV, string ASSN_HYPERLINK_FRIENDLY_NAME, string ASSN_HYPERLINK_ADDRESS, string AssignmentHyperlinkHref, string ASSN_NOTES, double ASSN_SV, double ASSN_VAC, double ASSN_WORK_VAR, string RES_MATERIAL_LABEL, int RES_BOOKING_TYPE, int RES_TYPE, string RES_GROUP, bool ResourceIsGeneric, System.DateTime MOD_DATE, System.DateTime CREATED_DATE) {
+                // NewRow returns a detached row with column defaults. It joins Rows only at
+                // Rows.Add below, so an exception while assigning ItemArray leaves the table
+                // unchanged.
+                AssignmentRow rowAssignmentRow = ((AssignmentRow)(this.NewRow()));
+                // The array is assigned by position to ItemArray, so its order must match the
+                // table's column order exactly. Adding, removing or reordering a column means this
+                // list and the parameter list must change the same way. Otherwise values land
+                // silently in the wrong column, or fail conversion when the types differ.
+                object[] columnValuesArray = new object[] {
+                        PROJ_UID,
+                        TASK_UID,
+                        ASSN_UID,
+                        RES_UID,
+                        ASSN_PARENT_UID,
+                        ASSN_ACT_START,
+                        ASSN_ACT_FINISH,
+                        ASSN_WORK_CONTOUR,
+                        ASSN_DELAY,
+                        ASSN_LEVELING_DELAY,
+                        ASSN_COST_RATE_TABLE,
+                        ASSN_UNITS,
+                        ASSN_WORK,
+                        ASSN_ACT_WORK,
+                        ASSN_REG_WORK,
+                        ASSN_OVT_WORK,
+                        ASSN_REM_WORK,
+                        ASSN_ACT_OVT_WORK,
+                        ASSN_REM_OVT_WORK,
+                        ASSN_START_DATE,
+                        ASSN_FINISH_DATE,
+                        AB_WORK,
+                        AB_START,
+                        AB_FINISH,
+                        AB_COST_PER_USE,
+                        AB_COST,
+                        ASSN_RESUME_DATE,
+                        ASSN_STOP_DATE,
+                        ASSN_ENTSUMPROJID,
+                        ASSN_COST,
+                        ASSN_ACT_COST,
+                        ASSN_ACT_OVT_COST,
+                        ASSN_REM_COST,
+                        ASSN_REM_OVT_COST,
+                        ASSN_OVT_COST,
+                        TASK_NAME,
+                        RES_NAME,
+                        ASSN_PCT_WORK_COMPLETE,
+                        ASSN_ACWP,
+                        ASSN_BCWP,
+                        ASSN_BCWS,
+                        ASSN_BOOKING_TYPE,
+                        ASSN_DEMAND_REQ,
+                        ASSN_MATERIAL_RATE_FMT,
+                        ASSN_DELAY_FMT,
+                        ASSN_START_VAR,
+                        ASSN_FINISH_VAR,
+                        ASSN_HAS_LINKED_FIELDS,
+                        WASSN_LOCKDOWN_BY_MANAGER,
+                        ASSN_IS_CONFIRMED,
+                        ASSN_IS_PUBLISHED,
+                        ASSN_IS_OVERALLOCATED,
+                        ASSN_RES_TYPE,
+                        ASSN_RESPONSE_PENDING,
+                        ASSN_UPDATE_NEEDED,
+                        RES_UID_OWNER,
+                        ASSN_BUDGET_COST,
+                        ASSN_BUDGET_WORK,
+                        PROJ_NAME,
+                        PROJ_OPT_CURRENCY_DIGITS,
+                        PROJ_OPT_CURRENCY_POSITION,
+                        PROJ_OPT_CURRENCY_SYMBOL,
+                        ASSN_COST_VAR,
+                        ASSN_CV,
+                        ASSN_HYPERLINK_FRIENDLY_NAME,
+                        ASSN_HYPERLINK_ADDRESS,
+                        AssignmentHyperlinkHref,
+                        ASSN_NOTES,
+                        ASSN_SV,
+                        ASSN_VAC,
+                        ASSN_WORK_VAR,
+                        RES_MATERIAL_LABEL,
+                        RES_BOOKING_TYPE,
+                        RES_TYPE,
+                        RES_GROUP,
+                        ResourceIsGeneric,
+                        MOD_DATE,
+                        CREATED_DATE};
+                // ItemArray converts each value to its column's type and throws ArgumentException
+                // on a value it cannot convert. The values are set before the row is attached, so
+                // change events later see the complete row.
+                rowAssignmentRow.ItemArray = columnValuesArray;
+                // Rows.Add checks the table's constraints. A row whose key is already present
+                // throws ConstraintException, and the row stays detached. A successful add raises
+                // the row-changed notifications.
+                this.Rows.Add(rowAssignmentRow);
+                return rowAssignmentRow;
+            }
+
+            /// <summary>
+            /// Looks up a row by the table's primary key. The values must be passed in key order,
+            /// ASSN_UID then PROJ_UID. Swapping them searches for a different key, which usually
+            /// finds nothing. Returns null when no row matches. DataRowCollection.Find throws
+            /// MissingPrimaryKeyException when the table has no primary key.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AssignmentRow FindByASSN_UIDPROJ_UID(System.Guid ASSN_UID, System.Guid PROJ_UID) {
+                return ((AssignmentRow)(this.Rows.Find(new object[] {
+                            ASSN_UID,
+                            PROJ_UID})));
+            }
+
+            /// <summary>
+            /// Copies the schema but no rows. The result is always an AssignmentDataTable, because
+            /// base.Clone builds the copy through the CreateInstance override below. That is why
+            /// the cast cannot fail.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                AssignmentDataTable cln = ((AssignmentDataTable)(base.Clone()));
+                // The column properties return cached fields rather than looking names up in
+                // Columns. After cloning, those fields must be set against the clone's own
+                // columns, which InitVars is called here to do. Otherwise the typed accessors on
+                // the clone could refer to columns of a different table.
+                cln.InitVars();
+                return cln;
+            }
+
+            /// <summary>
+            /// DataTable.Clone and Copy create their result through this method. Returning the
+            /// typed table keeps the typed accessors and row type on copies, and removing this
+            /// override would make the cast in Clone throw.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new AssignmentDataTable();
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,18 @@
+namespace SvcWinProj {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReadProjectNonCoreDataResponse", WrapperNamespace="http://schemas.microsoft.com/office/project/server/webservices/WinProj/", IsWrapped=true)]
+    public class ReadProjectNonCoreDataResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/office/project/server/webservices/WinProj/", Order=0)]
+        public byte[] ReadProjectNonCoreDataResult;
+        
+        public ReadProjectNonCoreDataResponse() {
+        }
+        
+        public ReadProjectNonCoreDataResponse(byte[] ReadProjectNonCoreDataResult) {
+            this.ReadProjectNonCoreDataResult = ReadProjectNonCoreDataResult;
+        }
+    }
+}

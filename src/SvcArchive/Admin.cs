@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using Microsoft.Office.Project.Server.Library;
 namespace SvcArchive {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -34,5 +33,12 @@ namespace SvcArchive {
         
         public ServerExecutionFault() {
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServerFault", Namespace="http://Microsoft.Office.Project.Interfaces/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SvcArchive.DefaultServerFault))]
+    public class ServerFault {
     }
 }

@@ -26,4 +26,11 @@ namespace SvcResource {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServerFault", Namespace="http://Microsoft.Office.Project.Interfaces/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SvcResource.DefaultServerFault))]
+    public class ServerFault {
+    }
 }

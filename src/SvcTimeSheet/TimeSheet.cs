@@ -41,4 +41,11 @@ namespace SvcTimeSheet
         public ServerExecutionFault() {
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServerFault", Namespace="http://Microsoft.Office.Project.Interfaces/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SvcTimeSheet.DefaultServerFault))]
+    public class ServerFault {
+    }
 }

@@ -23,4 +23,11 @@ namespace SvcWorkflow {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServerFault", Namespace="http://Microsoft.Office.Project.Interfaces/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SvcWorkflow.DefaultServerFault))]
+    public class ServerFault {
+    }
 }

@@ -1,0 +1,19 @@
+#!/usr/bin/env bash
+# Builds everything and runs the tests under Mono; the last line is "N passed, N failed".
+set -euo pipefail
+cd "$(dirname "$0")/.."
+bash scripts/install.sh
+dotnet build tests/Tests.csproj -c Release -nologo
+out=$(mktemp -d)
+set +e
+mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+    tests/bin/Release/net48/PSI.Tests.dll -noappdomain -xml "$out/results.xml"
+set -e
+python3 - "$out/results.xml" <<'PY'
+import sys, xml.etree.ElementTree as ET
+a = ET.parse(sys.argv[1]).getroot().findall("assembly")
+passed = sum(int(x.get("passed")) for x in a)
+failed = sum(int(x.get("failed")) + int(x.get("errors", "0")) for x in a)
+print("%d passed, %d failed" % (passed, failed))
+sys.exit(1 if failed or not a else 0)
+PY

@@ -1,7 +1,10 @@
 #!/usr/bin/env bash
-# Builds the example and runs it as a caller would.
+# Builds the example and runs it as a caller would, against the stand-in PSI server.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/install.sh
 dotnet build example/Example.csproj -c Release -nologo -v q
-mono example/bin/Release/net48/Example.exe 'EXAMPLE\jsmith'
+pwa="http://localhost:${PSI_PORT:-8731}/pwa"
+stand_in=$(bash scripts/stand-in.sh "$pwa/")
+trap 'kill $stand_in' EXIT
+mono example/bin/Release/net48/Example.exe 'EXAMPLE\jsmith' 'Secret-123' "$pwa"

@@ -3,7 +3,11 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/install.sh
-dotnet build tests/Tests.csproj -c Release -nologo
+dotnet build tests/Tests.csproj -c Release -nologo -v q
+# The stand-in PSI server, on a localhost port that PSI_PORT may set.
+export PSI_PWA_URL="http://localhost:${PSI_PORT:-8731}/pwa"
+stand_in=$(bash scripts/stand-in.sh "$PSI_PWA_URL/")
+trap 'kill $stand_in' EXIT
 out=$(mktemp -d)
 set +e
 mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \

@@ -255,8 +255,9 @@ namespace Norsarex
 
             //Create the binding configuration.
             basicHttpBinding.Name = "basicHttpConf";
-            // The send timeout is unlimited, so a stalled call never times out on the client side.
-            basicHttpBinding.SendTimeout = TimeSpan.MaxValue;
+            // The send timeout is the longest a wait accepts (about 24.8 days; Mono refuses every call
+            // under TimeSpan.MaxValue), so a stalled call practically never times out on the client side.
+            basicHttpBinding.SendTimeout = TimeSpan.FromMilliseconds(int.MaxValue);
             basicHttpBinding.MaxReceivedMessageSize = MAXSIZE;
             basicHttpBinding.MaxBufferSize = MAXSIZE;
 
@@ -287,6 +288,8 @@ namespace Norsarex
                 object clientCredentialsObject = clientCredentialsProp.GetValue(psiClient);
                 ((ClientCredentials)clientCredentialsObject).Windows.ClientCredential = new NetworkCredential(username, password, domain);
                 ((ClientCredentials)clientCredentialsObject).Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
+                ((ClientCredentials)clientCredentialsObject).UserName.UserName = username;
+                ((ClientCredentials)clientCredentialsObject).UserName.Password = password;
             }
         }
 

@@ -1,0 +1,61 @@
+using System.ServiceModel;
+using Norsarex;
+using SvcQueueSystem;
+using Xunit;
+
+public class PsiClientTests
+{
+    static QueueSystemClient Client(string pwaUrl, string domain, string user, string password)
+    {
+        return PSI.CLIENT_GetPsiClient<QueueSystemClient>(pwaUrl, domain, user, password);
+    }
+
+    [Fact]
+    public void QueueSettingWrittenIsReadBack()
+    {
+        QueueSystemClient queue = Client(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
+        queue.SetQueueConfiguration(QueueID.ProjectQ, "MaxThreads", "7");
+        Assert.Equal("7", queue.ReadQueueConfiguration(QueueID.ProjectQ));
+    }
+
+    [Fact]
+    public void JobCompletionStateCarriesItsOutParameter()
+    {
+        QueueSystemClient queue = Client(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
+        queue.SetQueueConfiguration(QueueID.TimesheetQ, "Note", "timed out");
+        string errorString;
+        queue.GetJobCompletionState(System.Guid.NewGuid(), out errorString);
+        Assert.Equal("timed out", errorString);
+    }
+
+    [Fact]
+    public void AddressAndSecurityModeFollowThePwaPath()
+    {
+        QueueSystemClient plain = Client("http://pwa.example.test/pwa", "", "", "");
+        QueueSystemClient secure = Client("https://pwa.example.test/pwa", "", "", "");
+        Assert.Equal("http://pwa.example.test/pwa/_vti_bin/PSI/ProjectServer.svc", plain.Endpoint.Address.Uri.ToString());
+        Assert.Equal(BasicHttpSecurityMode.TransportCredentialOnly, ((BasicHttpBinding)plain.Endpoint.Binding).Security.Mode);
+        Assert.Equal(BasicHttpSecurityMode.Transport, ((BasicHttpBinding)secure.Endpoint.Binding).Security.Mode);
+    }
+
+    [Fact]
+    public void CredentialsAreSetOnlyWhenAllThreeAreGiven()
+    {
+        QueueSystemClient given = Client(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
+        Assert.Equal("jsmith", given.ClientCredentials.Windows.ClientCredential.UserName);
+        Assert.Equal("EXAMPLE", given.ClientCredentials.Windows.ClientCredential.Domain);
+        Assert.Equal("jsmith", given.ClientCredentials.UserName.UserName);
+
+        QueueSystemClient noDomain = Client(StandIn.PwaUrl, "", "jsmith", "secret");
+        Assert.Equal("", noDomain.ClientCredentials.Windows.ClientCredential.UserName);
+        Assert.Null(noDomain.ClientCredentials.UserName.UserName);
+    }
+
+    [Fact]
+    public void WakeUpIsTrueOnlyWhenTheLastCallGets200()
+    {
+        Assert.True(PSI.WakeUpProjectServer(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret", 2));
+        Assert.False(PSI.WakeUpProjectServer(StandIn.PwaUrl.Replace("/pwa", "/missing"), "", "", "", 1));
+        Assert.False(PSI.WakeUpProjectServer(StandIn.PwaUrl, "", "", "", 0));
+    }
+}

@@ -7,7 +7,10 @@ dotnet build tests/Tests.csproj -c Release -nologo -v q
 # The stand-in PSI server, on a localhost port that PSI_PORT may set.
 export PSI_PWA_URL="http://localhost:${PSI_PORT:-8731}/pwa"
 stand_in=$(bash scripts/stand-in.sh "$PSI_PWA_URL/")
-trap 'kill $stand_in' EXIT
+trap 'kill $stand_in; [ -z "${dc:-}" ] || kill -TERM $dc' EXIT
+# A real Samba AD domain controller on 127.0.0.1, with the test objects.
+export AD_PASSWORD=${AD_PASSWORD:-Secret-123}
+dc=$(bash scripts/ad-dc.sh)
 out=$(mktemp -d)
 set +e
 mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \

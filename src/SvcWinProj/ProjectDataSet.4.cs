@@ -1,27 +1,9 @@
 namespace SvcWinProj {
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ProjectDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ProjectDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AssignmentRow : global::System.Data.DataRow {
-            
-            /// <summary>
-            /// Every accessor indexes the row with a column object taken from this table. DataRow
-            /// indexing with a column from a different table throws ArgumentException, so this must
-            /// be the table the row belongs to.
-            /// </summary>
-            private AssignmentDataTable tableAssignment;
             
             /// <summary>
             /// The debugger steps over these accessors, so a StrongTypingException raised here

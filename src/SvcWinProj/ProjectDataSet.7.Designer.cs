@@ -213,16 +213,16 @@ namespace SvcWinProj {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ProjectResourceRowChanged != null)) {
-                    this.ProjectResourceRowChanged(this, new ProjectResourceRowChangeEvent(((ProjectResourceRow)(e.Row)), e.Action));
+                if ((this.projectResourceRowChangedHandler != null)) {
+                    this.projectResourceRowChangedHandler(this, new ProjectResourceRowChangeEvent(((ProjectResourceRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ProjectResourceRowChanging != null)) {
-                    this.ProjectResourceRowChanging(this, new ProjectResourceRowChangeEvent(((ProjectResourceRow)(e.Row)), e.Action));
+                if ((this.projectResourceRowChangingHandler != null)) {
+                    this.projectResourceRowChangingHandler(this, new ProjectResourceRowChangeEvent(((ProjectResourceRow)(e.Row)), e.Action));
                 }
             }
             
@@ -237,8 +237,8 @@ namespace SvcWinProj {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ProjectResourceRowDeleting != null)) {
-                    this.ProjectResourceRowDeleting(this, new ProjectResourceRowChangeEvent(((ProjectResourceRow)(e.Row)), e.Action));
+                if ((this.projectResourceRowDeletingHandler != null)) {
+                    this.projectResourceRowDeletingHandler(this, new ProjectResourceRowChangeEvent(((ProjectResourceRow)(e.Row)), e.Action));
                 }
             }
             

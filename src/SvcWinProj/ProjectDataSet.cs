@@ -591,61 +591,6 @@ namespace SvcWinProj {
             }
             
             /// <summary>
-            /// Handlers are kept in the aft delegate field and combined in subscription order.
-            /// Removing the last handler sets the field back to null, so any code that invokes aft
-            /// must check it for null first.
-            /// </summary>
-            public event AssignmentRowChangeEventHandler AssignmentRowChanging {
-                add {
-                    // Delegate.Combine with a null value returns the existing delegate unchanged.
-                    // Subscribing null is therefore a no-op, and subscribing the same handler
-                    // twice makes it run twice.
-                    this.aft = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Combine(this.aft, value)));
-                }
-                remove {
-                    // Delegate.Remove drops only the last matching registration and does nothing
-                    // when the handler was never added.
-                    this.aft = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Remove(this.aft, value)));
-                }
-            }
-            
-            /// <summary>
-            /// Same storage pattern as AssignmentRowChanging, with handlers kept in afu.
-            /// </summary>
-            public event AssignmentRowChangeEventHandler AssignmentRowChanged {
-                add {
-                    this.afu = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Combine(this.afu, value)));
-                }
-                remove {
-                    this.afu = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Remove(this.afu, value)));
-                }
-            }
-            
-            /// <summary>
-            /// Same storage pattern, with handlers kept in afv.
-            /// </summary>
-            public event AssignmentRowChangeEventHandler AssignmentRowDeleting {
-                add {
-                    this.afv = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Combine(this.afv, value)));
-                }
-                remove {
-                    this.afv = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Remove(this.afv, value)));
-                }
-            }
-            
-            /// <summary>
-            /// Same storage pattern, with handlers kept in afw.
-            /// </summary>
-            public event AssignmentRowChangeEventHandler AssignmentRowDeleted {
-                add {
-                    this.afw = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Combine(this.afw, value)));
-                }
-                remove {
-                    this.afw = ((AssignmentRowChangeEventHandler)(global::System.Delegate.Remove(this.afw, value)));
-                }
-            }
-
-            /// <summary>
             /// The row must be detached and must come from this table's NewRow. Adding a row that
             /// already belongs to a table throws ArgumentException, and constraints are checked as
             /// in the other overload.

@@ -32,6 +32,9 @@ class Program
         foreach (string name in new[] { "Design", "Build", "Inspect" })
             project.Task.AddTaskRow(NewTask(project, projectUid, name));
         Console.WriteLine("Tasks read back: " + string.Join(", ", ThroughXml(project).Task.Select(task => task.TASK_NAME)));
+
+        ResourceDataSet.ResourcesRow resource = ThroughXml(NewResource("Anna", 85.5)).Resources[0];
+        Console.WriteLine("Resource read back: " + resource.RES_NAME + ", rates " + string.Join(", ", resource.GetResourceRatesRows().Select(rate => rate.RES_STD_RATE)));
     }
 
     static ProjectDataSet.TaskRow NewTask(ProjectDataSet project, Guid projectUid, string name)
@@ -41,6 +44,21 @@ class Program
         task.TASK_UID = Guid.NewGuid();
         task.TASK_NAME = name;
         return task;
+    }
+
+    static ResourceDataSet NewResource(string name, double standardRate)
+    {
+        ResourceDataSet resources = new ResourceDataSet();
+        ResourceDataSet.ResourcesRow resource = resources.Resources.NewResourcesRow();
+        resource.RES_UID = Guid.NewGuid();
+        resource.RES_NAME = name;
+        resources.Resources.AddResourcesRow(resource);
+        ResourceDataSet.ResourceRatesRow rate = resources.ResourceRates.NewResourceRatesRow();
+        rate.ResourcesRow = resource;
+        rate.RES_RATE_TABLE = 0;
+        rate.RES_STD_RATE = standardRate;
+        resources.ResourceRates.AddResourceRatesRow(rate);
+        return resources;
     }
 
     // The XML form that the service calls carry a DataSet in.

@@ -1,20 +1,10 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Xml.Serialization;
 using SvcWinProj;
 using Xunit;
 
 public class ProjectDataSetTests
 {
-    static T ThroughXml<T>(T value)
-    {
-        XmlSerializer serializer = new XmlSerializer(typeof(T));
-        StringWriter writer = new StringWriter();
-        serializer.Serialize(writer, value);
-        return (T)serializer.Deserialize(new StringReader(writer.ToString()));
-    }
-
     [Fact]
     public void ProjectWithTasksAssignmentAndCustomFieldSurvivesTheXmlForm()
     {
@@ -47,7 +37,7 @@ public class ProjectDataSetTests
         field.TEXT_VALUE = "north span";
         ds.TaskCustomFields.AddTaskCustomFieldsRow(field);
 
-        ProjectDataSet back = ThroughXml(ds);
+        ProjectDataSet back = Xml.RoundTrip(ds);
 
         Assert.Equal("Bridge", back.Project[0].PROJ_NAME);
         Assert.Equal(new[] { "Design", "Build" }, new[] { back.Task[0].TASK_NAME, back.Task[1].TASK_NAME });

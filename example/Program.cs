@@ -35,6 +35,10 @@ class Program
 
         ResourceDataSet.ResourcesRow resource = ThroughXml(NewResource("Anna", 85.5)).Resources[0];
         Console.WriteLine("Resource read back: " + resource.RES_NAME + ", rates " + string.Join(", ", resource.GetResourceRatesRows().Select(rate => rate.RES_STD_RATE)));
+
+        WinProjClient winProj = PSI.CLIENT_GetPsiClient<WinProjClient>(pwaUrl, domain, user, password);
+        ResourceDataSet updated = winProj.UpdateResources(NewResource("Ben", 90), false, true, false);
+        Console.WriteLine("Resources from UpdateResources: " + string.Join(", ", updated.Resources.Select(row => row.RES_NAME)));
     }
 
     static ProjectDataSet.TaskRow NewTask(ProjectDataSet project, Guid projectUid, string name)

@@ -7,7 +7,7 @@ public class ResourceDataSetTests
 {
     static readonly Guid Resource = Guid.NewGuid();
 
-    static ResourceDataSet Resources()
+    internal static ResourceDataSet Resources()
     {
         ResourceDataSet ds = new ResourceDataSet();
         ResourceDataSet.ResourcesRow resource = ds.Resources.NewResourcesRow();

@@ -1,3 +1,6 @@
+using QueueID = SvcQueueSystem.QueueID;
+using QueueMsgType = SvcQueueSystem.QueueMsgType;
+using QueueStatusDataSet = SvcQueueSystem.QueueStatusDataSet;
 namespace SvcWinProj {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]

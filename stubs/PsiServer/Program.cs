@@ -19,6 +19,7 @@ class PsiServer
 
     static readonly Type[] Contracts = {
         typeof(SvcQueueSystem.QueueSystem),
+        typeof(SvcWinProj.WinProj),
     };
 
     static readonly Dictionary<string, OperationDescription> operations = new Dictionary<string, OperationDescription>();

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using Norsarex;
 using SvcQueueSystem;
+using SvcStatusing;
 using SvcWinProj;
 
 // One short caller of the library: Example.exe DOMAIN\user password pwaUrl ldapServer group
@@ -39,6 +40,13 @@ class Program
         WinProjClient winProj = PSI.CLIENT_GetPsiClient<WinProjClient>(pwaUrl, domain, user, password);
         ResourceDataSet updated = winProj.UpdateResources(NewResource("Ben", 90), false, true, false);
         Console.WriteLine("Resources from UpdateResources: " + string.Join(", ", updated.Resources.Select(row => row.RES_NAME)));
+
+        StatusingClient statusing = PSI.CLIENT_GetPsiClient<StatusingClient>(pwaUrl, domain, user, password);
+        StatusApprovalDataSet approvals = new StatusApprovalDataSet();
+        approvals.Tables.Add("StatusApprovals").Columns.Add("ASSN_TRANS_COMMENT");
+        approvals.Tables[0].Rows.Add("approved by " + user);
+        statusing.UpdateStatusApprovals(approvals);
+        Console.WriteLine("Status approvals read back: " + statusing.ReadStatusApprovalsSubmitted(false).Tables[0].Rows[0][0]);
     }
 
     static ProjectDataSet.TaskRow NewTask(ProjectDataSet project, Guid projectUid, string name)

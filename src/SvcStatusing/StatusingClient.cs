@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
+using ProjectDataSet = SvcWinProj.ProjectDataSet;
 
 namespace SvcStatusing
 { 

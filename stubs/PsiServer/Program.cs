@@ -20,6 +20,7 @@ class PsiServer
     static readonly Type[] Contracts = {
         typeof(SvcQueueSystem.QueueSystem),
         typeof(SvcWinProj.WinProj),
+        typeof(SvcStatusing.Statusing),
     };
 
     static readonly Dictionary<string, OperationDescription> operations = new Dictionary<string, OperationDescription>();

@@ -1,0 +1,45 @@
+using System;
+using Norsarex;
+using SvcStatusing;
+using SvcWinProj;
+using Xunit;
+
+public class StatusingClientTests
+{
+    static T Client<T>()
+    {
+        return PSI.CLIENT_GetPsiClient<T>(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
+    }
+
+    [Fact]
+    public void ApprovalsUpdatedAreReadBack()
+    {
+        StatusApprovalDataSet approvals = new StatusApprovalDataSet();
+        approvals.Tables.Add("StatusApprovals").Columns.Add("ASSN_TRANS_UID", typeof(Guid));
+        Guid transaction = Guid.NewGuid();
+        approvals.Tables[0].Rows.Add(transaction);
+        StatusingClient statusing = Client<StatusingClient>();
+
+        statusing.UpdateStatusApprovals(approvals);
+
+        Assert.Equal(transaction, statusing.ReadStatusApprovalsSubmitted(false).Tables["StatusApprovals"].Rows[0]["ASSN_TRANS_UID"]);
+    }
+
+    [Fact]
+    public void LockDownDeltaReachesTheServerWithItsRows()
+    {
+        ProjectDataSet delta = new ProjectDataSet();
+        ProjectDataSet.TaskRow task = delta.Task.NewTaskRow();
+        task.PROJ_UID = Guid.NewGuid();
+        task.TASK_UID = Guid.NewGuid();
+        task.TASK_LOCKDOWN_BY_MANAGER = true;
+        delta.Task.AddTaskRow(task);
+
+        Client<StatusingClient>().QueueLockDownTasks(Guid.NewGuid(), task.PROJ_UID, delta);
+
+        // The stand-in answers a ProjectDataSet with the latest one it received.
+        ProjectDataSet seen = Client<WinProjClient>().ReadProjectStatus(task.PROJ_UID, DataStoreEnum.WorkingStore, "", 0);
+        Assert.Equal(task.TASK_UID, seen.Task[0].TASK_UID);
+        Assert.True(seen.Task[0].TASK_LOCKDOWN_BY_MANAGER);
+    }
+}

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
 using Norsarex;
+using SvcAdmin;
 using SvcQueueSystem;
 using SvcStatusing;
 using SvcWinProj;
@@ -47,6 +48,10 @@ class Program
         approvals.Tables[0].Rows.Add("approved by " + user);
         statusing.UpdateStatusApprovals(approvals);
         Console.WriteLine("Status approvals read back: " + statusing.ReadStatusApprovalsSubmitted(false).Tables[0].Rows[0][0]);
+
+        AdminClient admin = PSI.CLIENT_GetPsiClient<AdminClient>(pwaUrl, domain, user, password);
+        admin.SetADSyncReplacementCharacter('_');
+        Console.WriteLine("AD sync replacement character read back: " + admin.GetADSyncReplacementCharacter());
     }
 
     static ProjectDataSet.TaskRow NewTask(ProjectDataSet project, Guid projectUid, string name)

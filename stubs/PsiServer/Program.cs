@@ -21,6 +21,7 @@ class PsiServer
         typeof(SvcQueueSystem.QueueSystem),
         typeof(SvcWinProj.WinProj),
         typeof(SvcStatusing.Statusing),
+        typeof(SvcAdmin.Admin),
     };
 
     static readonly Dictionary<string, OperationDescription> operations = new Dictionary<string, OperationDescription>();

@@ -1,0 +1,36 @@
+using Norsarex;
+using SvcAdmin;
+using Xunit;
+
+public class AdminClientTests
+{
+    static AdminClient Client()
+    {
+        return PSI.CLIENT_GetPsiClient<AdminClient>(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
+    }
+
+    [Fact]
+    public void MinimumBuildNumbersSetAreReadBack()
+    {
+        VersionsDataSet versions = new VersionsDataSet();
+        versions.Tables.Add("Versions").Columns.Add("WVERSION");
+        versions.Tables[0].Rows.Add("16.0.4266");
+        AdminClient admin = Client();
+
+        admin.SetProjectProfessionalMinimumBuildNumbers(versions);
+
+        Assert.Equal("16.0.4266", admin.GetProjectProfessionalMinimumBuildNumbers().Tables["Versions"].Rows[0]["WVERSION"]);
+    }
+
+    [Fact]
+    public void ReplacementCharacterAndItsAbsenceAreReadBack()
+    {
+        AdminClient admin = Client();
+
+        admin.SetADSyncReplacementCharacter('_');
+        Assert.Equal('_', admin.GetADSyncReplacementCharacter());
+
+        admin.SetADSyncReplacementCharacter(null);
+        Assert.Null(admin.GetADSyncReplacementCharacter());
+    }
+}

@@ -1,13 +1,16 @@
 using System;
+using System.Data;
 using System.DirectoryServices;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
 using Norsarex;
 using SvcAdmin;
+using SvcPortfolioAnalyses;
 using SvcQueueSystem;
 using SvcStatusing;
 using SvcWinProj;
+using SvcWssInterop;
 
 // One short caller of the library: Example.exe DOMAIN\user password pwaUrl ldapServer group
 class Program
@@ -43,15 +46,20 @@ class Program
         Console.WriteLine("Resources from UpdateResources: " + string.Join(", ", updated.Resources.Select(row => row.RES_NAME)));
 
         StatusingClient statusing = PSI.CLIENT_GetPsiClient<StatusingClient>(pwaUrl, domain, user, password);
-        StatusApprovalDataSet approvals = new StatusApprovalDataSet();
-        approvals.Tables.Add("StatusApprovals").Columns.Add("ASSN_TRANS_COMMENT");
-        approvals.Tables[0].Rows.Add("approved by " + user);
-        statusing.UpdateStatusApprovals(approvals);
+        statusing.UpdateStatusApprovals(OneValue<StatusApprovalDataSet>("StatusApprovals", "ASSN_TRANS_COMMENT", "approved by " + user));
         Console.WriteLine("Status approvals read back: " + statusing.ReadStatusApprovalsSubmitted(false).Tables[0].Rows[0][0]);
 
         AdminClient admin = PSI.CLIENT_GetPsiClient<AdminClient>(pwaUrl, domain, user, password);
         admin.SetADSyncReplacementCharacter('_');
         Console.WriteLine("AD sync replacement character read back: " + admin.GetADSyncReplacementCharacter());
+
+        WssInteropClient wss = PSI.CLIENT_GetPsiClient<WssInteropClient>(pwaUrl, domain, user, password);
+        wss.UpdateWssSettings(OneValue<WssSettingsDataSet>("WssSettings", "WADMIN_DEFAULT_LANGUAGE", 1044));
+        Console.WriteLine("WSS default language read back: " + wss.ReadWssSettings().Tables[0].Rows[0][0]);
+
+        PortfolioAnalysesClient portfolio = PSI.CLIENT_GetPsiClient<PortfolioAnalysesClient>(pwaUrl, domain, user, password);
+        portfolio.QueueCreateAnalysis(OneValue<AnalysisDataSet>("Analysis", "ANALYSIS_NAME", "Portfolio of " + user), Guid.NewGuid());
+        Console.WriteLine("Analyses read back: " + portfolio.ReadAnalysisList().Tables[0].Rows[0][0]);
     }
 
     static ProjectDataSet.TaskRow NewTask(ProjectDataSet project, Guid projectUid, string name)
@@ -76,6 +84,15 @@ class Program
         rate.RES_STD_RATE = standardRate;
         resources.ResourceRates.AddResourceRatesRow(rate);
         return resources;
+    }
+
+    // A DataSet of the service's type holding one table with one value.
+    static T OneValue<T>(string table, string column, object value) where T : DataSet, new()
+    {
+        T dataSet = new T();
+        dataSet.Tables.Add(table).Columns.Add(column, value.GetType());
+        dataSet.Tables[0].Rows.Add(value);
+        return dataSet;
     }
 
     // The XML form that the service calls carry a DataSet in.

@@ -12,12 +12,9 @@ public class AdminClientTests
     [Fact]
     public void MinimumBuildNumbersSetAreReadBack()
     {
-        VersionsDataSet versions = new VersionsDataSet();
-        versions.Tables.Add("Versions").Columns.Add("WVERSION");
-        versions.Tables[0].Rows.Add("16.0.4266");
         AdminClient admin = Client();
 
-        admin.SetProjectProfessionalMinimumBuildNumbers(versions);
+        admin.SetProjectProfessionalMinimumBuildNumbers(Xml.OneValue<VersionsDataSet>("Versions", "WVERSION", "16.0.4266"));
 
         Assert.Equal("16.0.4266", admin.GetProjectProfessionalMinimumBuildNumbers().Tables["Versions"].Rows[0]["WVERSION"]);
     }

@@ -14,13 +14,10 @@ public class StatusingClientTests
     [Fact]
     public void ApprovalsUpdatedAreReadBack()
     {
-        StatusApprovalDataSet approvals = new StatusApprovalDataSet();
-        approvals.Tables.Add("StatusApprovals").Columns.Add("ASSN_TRANS_UID", typeof(Guid));
         Guid transaction = Guid.NewGuid();
-        approvals.Tables[0].Rows.Add(transaction);
         StatusingClient statusing = Client<StatusingClient>();
 
-        statusing.UpdateStatusApprovals(approvals);
+        statusing.UpdateStatusApprovals(Xml.OneValue<StatusApprovalDataSet>("StatusApprovals", "ASSN_TRANS_UID", transaction));
 
         Assert.Equal(transaction, statusing.ReadStatusApprovalsSubmitted(false).Tables["StatusApprovals"].Rows[0]["ASSN_TRANS_UID"]);
     }

@@ -1,3 +1,5 @@
+using ProjectWSSInfoDataSet = SvcWinProj.ProjectWSSInfoDataSet;
+using WssSettingsDataSet = SvcWinProj.WssSettingsDataSet;
 namespace SvcWssInterop
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -22,6 +22,8 @@ class PsiServer
         typeof(SvcWinProj.WinProj),
         typeof(SvcStatusing.Statusing),
         typeof(SvcAdmin.Admin),
+        typeof(SvcWssInterop.WssInterop),
+        typeof(SvcPortfolioAnalyses.PortfolioAnalyses),
     };
 
     static readonly Dictionary<string, OperationDescription> operations = new Dictionary<string, OperationDescription>();

@@ -1,3 +1,5 @@
+using System;
+using System.Net;
 using System.ServiceModel;
 using Norsarex;
 using SvcQueueSystem;
@@ -31,8 +33,10 @@ public class PsiClientTests
     [Fact]
     public void AddressAndSecurityModeFollowThePwaPath()
     {
-        QueueSystemClient plain = Client("http://pwa.example.test/pwa", "", "", "");
-        QueueSystemClient secure = Client("https://pwa.example.test/pwa", "", "", "");
+        // The ref and the type-inferring overloads, beside the one Client uses.
+        QueueSystemClient plain = null;
+        PSI.CLIENT_GetPsiClient(ref plain, "http://pwa.example.test/pwa", "", "", "");
+        QueueSystemClient secure = PSI.CLIENT_GetPsiClient(plain, "https://pwa.example.test/pwa", "", "", "");
         Assert.Equal("http://pwa.example.test/pwa/_vti_bin/PSI/ProjectServer.svc", plain.Endpoint.Address.Uri.ToString());
         Assert.Equal(BasicHttpSecurityMode.TransportCredentialOnly, ((BasicHttpBinding)plain.Endpoint.Binding).Security.Mode);
         Assert.Equal(BasicHttpSecurityMode.Transport, ((BasicHttpBinding)secure.Endpoint.Binding).Security.Mode);
@@ -55,7 +59,21 @@ public class PsiClientTests
     public void WakeUpIsTrueOnlyWhenTheLastCallGets200()
     {
         Assert.True(PSI.WakeUpProjectServer(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret", 2));
-        Assert.False(PSI.WakeUpProjectServer(StandIn.PwaUrl.Replace("/pwa", "/missing"), "", "", "", 1));
         Assert.False(PSI.WakeUpProjectServer(StandIn.PwaUrl, "", "", "", 0));
+
+        // An address that answers 404, on the port after the stand-in's.
+        string gone = "http://localhost:" + (new Uri(StandIn.PwaUrl).Port + 1) + "/gone/";
+        using (HttpListener listener = new HttpListener())
+        {
+            listener.Prefixes.Add(gone);
+            listener.Start();
+            listener.BeginGetContext(result =>
+            {
+                HttpListenerContext context = listener.EndGetContext(result);
+                context.Response.StatusCode = 404;
+                context.Response.Close();
+            }, null);
+            Assert.False(PSI.WakeUpProjectServer(gone, "", "", "", 1));
+        }
     }
 }

@@ -1,18 +1,12 @@
-using Norsarex;
 using SvcAdmin;
 using Xunit;
 
 public class AdminClientTests
 {
-    static AdminClient Client()
-    {
-        return PSI.CLIENT_GetPsiClient<AdminClient>(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
-    }
-
     [Fact]
     public void MinimumBuildNumbersSetAreReadBack()
     {
-        AdminClient admin = Client();
+        AdminClient admin = StandIn.Client<AdminClient>();
 
         admin.SetProjectProfessionalMinimumBuildNumbers(Xml.OneValue<VersionsDataSet>("Versions", "WVERSION", "16.0.4266"));
 
@@ -22,7 +16,7 @@ public class AdminClientTests
     [Fact]
     public void ReplacementCharacterAndItsAbsenceAreReadBack()
     {
-        AdminClient admin = Client();
+        AdminClient admin = StandIn.Client<AdminClient>();
 
         admin.SetADSyncReplacementCharacter('_');
         Assert.Equal('_', admin.GetADSyncReplacementCharacter());

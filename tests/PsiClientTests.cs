@@ -15,7 +15,7 @@ public class PsiClientTests
     [Fact]
     public void QueueSettingWrittenIsReadBack()
     {
-        QueueSystemClient queue = Client(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
+        QueueSystemClient queue = StandIn.Client<QueueSystemClient>();
         queue.SetQueueConfiguration(QueueID.ProjectQ, "MaxThreads", "7");
         Assert.Equal("7", queue.ReadQueueConfiguration(QueueID.ProjectQ));
     }
@@ -23,7 +23,7 @@ public class PsiClientTests
     [Fact]
     public void JobCompletionStateCarriesItsOutParameter()
     {
-        QueueSystemClient queue = Client(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
+        QueueSystemClient queue = StandIn.Client<QueueSystemClient>();
         queue.SetQueueConfiguration(QueueID.TimesheetQ, "Note", "timed out");
         string errorString;
         queue.GetJobCompletionState(System.Guid.NewGuid(), out errorString);
@@ -33,7 +33,7 @@ public class PsiClientTests
     [Fact]
     public void AddressAndSecurityModeFollowThePwaPath()
     {
-        // The ref and the type-inferring overloads, beside the one Client uses.
+        // The ref and the type-inferring forms; the other tests use the third.
         QueueSystemClient plain = null;
         PSI.CLIENT_GetPsiClient(ref plain, "http://pwa.example.test/pwa", "", "", "");
         QueueSystemClient secure = PSI.CLIENT_GetPsiClient(plain, "https://pwa.example.test/pwa", "", "", "");

@@ -8,4 +8,10 @@ static class StandIn
 {
     // Started by scripts/test.sh, which passes its address.
     public static readonly string PwaUrl = Environment.GetEnvironmentVariable("PSI_PWA_URL");
+
+    // A client of the stand-in, made as a caller makes one.
+    public static T Client<T>()
+    {
+        return Norsarex.PSI.CLIENT_GetPsiClient<T>(PwaUrl, "EXAMPLE", "jsmith", "secret");
+    }
 }

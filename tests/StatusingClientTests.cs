@@ -1,21 +1,15 @@
 using System;
-using Norsarex;
 using SvcStatusing;
 using SvcWinProj;
 using Xunit;
 
 public class StatusingClientTests
 {
-    static T Client<T>()
-    {
-        return PSI.CLIENT_GetPsiClient<T>(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
-    }
-
     [Fact]
     public void ApprovalsUpdatedAreReadBack()
     {
         Guid transaction = Guid.NewGuid();
-        StatusingClient statusing = Client<StatusingClient>();
+        StatusingClient statusing = StandIn.Client<StatusingClient>();
 
         statusing.UpdateStatusApprovals(Xml.OneValue<StatusApprovalDataSet>("StatusApprovals", "ASSN_TRANS_UID", transaction));
 
@@ -32,10 +26,10 @@ public class StatusingClientTests
         task.TASK_LOCKDOWN_BY_MANAGER = true;
         delta.Task.AddTaskRow(task);
 
-        Client<StatusingClient>().QueueLockDownTasks(Guid.NewGuid(), task.PROJ_UID, delta);
+        StandIn.Client<StatusingClient>().QueueLockDownTasks(Guid.NewGuid(), task.PROJ_UID, delta);
 
         // The stand-in answers a ProjectDataSet with the latest one it received.
-        ProjectDataSet seen = Client<WinProjClient>().ReadProjectStatus(task.PROJ_UID, DataStoreEnum.WorkingStore, "", 0);
+        ProjectDataSet seen = StandIn.Client<WinProjClient>().ReadProjectStatus(task.PROJ_UID, DataStoreEnum.WorkingStore, "", 0);
         Assert.Equal(task.TASK_UID, seen.Task[0].TASK_UID);
         Assert.True(seen.Task[0].TASK_LOCKDOWN_BY_MANAGER);
     }

@@ -1,20 +1,14 @@
 using System;
 using System.Text;
-using Norsarex;
 using SvcWinProj;
 using Xunit;
 
 public class WinProjClientTests
 {
-    static WinProjClient Client()
-    {
-        return PSI.CLIENT_GetPsiClient<WinProjClient>(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
-    }
-
     [Fact]
     public void ResourcesSentWithUpdateResourcesComeBackWithTheirRows()
     {
-        ResourceDataSet back = Client().UpdateResources(ResourceDataSetTests.Resources(), false, true, false);
+        ResourceDataSet back = StandIn.Client<WinProjClient>().UpdateResources(ResourceDataSetTests.Resources(), false, true, false);
 
         Assert.Equal("Anna", back.Resources[0].RES_NAME);
         Assert.Equal(2, back.Resources[0].GetResourceRatesRows().Length);
@@ -23,7 +17,7 @@ public class WinProjClientTests
     [Fact]
     public void AProjectSavedInTwoPacketsReachesTheServerInOrder()
     {
-        WinProjClient winProj = Client();
+        WinProjClient winProj = StandIn.Client<WinProjClient>();
         Guid project = Guid.NewGuid(), job = Guid.NewGuid(), session = Guid.NewGuid();
         byte[] first = Encoding.UTF8.GetBytes("first packet"), last = Encoding.UTF8.GetBytes("last packet");
 
@@ -41,7 +35,7 @@ public class WinProjClientTests
         int chunkSize;
         Guid sent = project;
 
-        Client().PreSaveProject2(ref project, out job, out versionStamp, out chunkSize, "Bridge", 0, true, Guid.NewGuid(), "save", "0", false, false, winprojJob, 1, "16.0");
+        StandIn.Client<WinProjClient>().PreSaveProject2(ref project, out job, out versionStamp, out chunkSize, "Bridge", 0, true, Guid.NewGuid(), "save", "0", false, false, winprojJob, 1, "16.0");
 
         Assert.Equal(sent, project);
         Assert.Equal(winprojJob, job);

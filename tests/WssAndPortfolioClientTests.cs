@@ -1,5 +1,4 @@
 using System;
-using Norsarex;
 using SvcPortfolioAnalyses;
 using SvcWinProj;
 using SvcWssInterop;
@@ -7,15 +6,10 @@ using Xunit;
 
 public class WssAndPortfolioClientTests
 {
-    static T Client<T>()
-    {
-        return PSI.CLIENT_GetPsiClient<T>(StandIn.PwaUrl, "EXAMPLE", "jsmith", "secret");
-    }
-
     [Fact]
     public void WssSettingsUpdatedAreReadBack()
     {
-        WssInteropClient wss = Client<WssInteropClient>();
+        WssInteropClient wss = StandIn.Client<WssInteropClient>();
 
         wss.UpdateWssSettings(Xml.OneValue<WssSettingsDataSet>("WssSettings", "WADMIN_DEFAULT_LANGUAGE", 1044));
 
@@ -26,7 +20,7 @@ public class WssAndPortfolioClientTests
     public void AnAnalysisCreatedIsReadBack()
     {
         Guid analysis = Guid.NewGuid();
-        PortfolioAnalysesClient portfolio = Client<PortfolioAnalysesClient>();
+        PortfolioAnalysesClient portfolio = StandIn.Client<PortfolioAnalysesClient>();
 
         portfolio.QueueCreateAnalysis(Xml.OneValue<AnalysisDataSet>("Analysis", "ANALYSIS_UID", analysis), Guid.NewGuid());
 

@@ -62,18 +62,19 @@ namespace Norsarex
         public static Collection<string> AD_GetADGroupMembersCollection(DirectoryEntry dirEnt, string groupName)
         {
             Collection<string> adGroupMembersCollection = new Collection<string>();
-            SearchResultCollection resultCollection = AD_GetAdGroupMembersSearchResultCollection(dirEnt, groupName);
-
-            if (resultCollection != null)
+            using (SearchResultCollection resultCollection = AD_GetAdGroupMembersSearchResultCollection(dirEnt, groupName))
             {
-                ResultPropertyValueCollection resultPropValCollection;
-                //Iterate through the results and collect each member's account name.
-                foreach (SearchResult searchResult in resultCollection)
+                if (resultCollection != null)
                 {
-                    resultPropValCollection = searchResult.Properties["SAMAccountName"];
-                    // Each result is assumed to carry a SAMAccountName; a member without one would
-                    // throw here. Names are lowercased so callers can compare without case.
-                    adGroupMembersCollection.Add(resultPropValCollection[0].ToString().ToLower());
+                    ResultPropertyValueCollection resultPropValCollection;
+                    //Iterate through the results and collect each member's account name.
+                    foreach (SearchResult searchResult in resultCollection)
+                    {
+                        resultPropValCollection = searchResult.Properties["SAMAccountName"];
+                        // Each result is assumed to carry a SAMAccountName; a member without one would
+                        // throw here. Names are lowercased so callers can compare without case.
+                        adGroupMembersCollection.Add(resultPropValCollection[0].ToString().ToLower());
+                    }
                 }
             }
             return adGroupMembersCollection;
@@ -367,26 +368,27 @@ namespace Norsarex
 
                 // Retrieve response stream
 
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-
-                try
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 {
-                    // Try to catch various responses
-                    status = (int)response.StatusCode;
-                }
-                catch
-                {
-                }
+                    try
+                    {
+                        // Try to catch various responses
+                        status = (int)response.StatusCode;
+                    }
+                    catch
+                    {
+                    }
 
-                Stream responseStream = response.GetResponseStream();
-                StreamReader readStream = new StreamReader(responseStream);
+                    Stream responseStream = response.GetResponseStream();
+                    StreamReader readStream = new StreamReader(responseStream);
 
-                // The body is read fully before closing, though only the status code decides the
-                // result.
-                string textResponse = readStream.ReadToEnd();
-                readStream.Close();
-                responseStream.Close();
-                response.Close();
+                    // The body is read fully before closing, though only the status code decides the
+                    // result.
+                    string textResponse = readStream.ReadToEnd();
+                    readStream.Close();
+                    responseStream.Close();
+                    response.Close();
+                }
 
                 // Only 200 counts as awake; other success codes and every exception, including
                 // HTTP error responses thrown by GetResponse, return false.

@@ -1,9 +1,368 @@
+#pragma warning disable 1591
+
+using System;
+
 namespace SvcWinProj {
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
     public partial class ProjectDataSet : global::System.Data.DataSet {
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public partial class AssignmentRow : global::System.Data.DataRow {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AssignmentRow : global::System.Data.DataRow
+        {
+            
+            private AssignmentDataTable tableAssignment;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AssignmentRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAssignment = ((AssignmentDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Guid PROJ_UID {
+                get {
+                    return ((global::System.Guid)(this[this.tableAssignment.PROJ_UIDColumn]));
+                }
+                set {
+                    this[this.tableAssignment.PROJ_UIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Guid TASK_UID {
+                get {
+                    return ((global::System.Guid)(this[this.tableAssignment.TASK_UIDColumn]));
+                }
+                set {
+                    this[this.tableAssignment.TASK_UIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Guid ASSN_UID {
+                get {
+                    return ((global::System.Guid)(this[this.tableAssignment.ASSN_UIDColumn]));
+                }
+                set {
+                    this[this.tableAssignment.ASSN_UIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Guid RES_UID {
+                get {
+                    return ((global::System.Guid)(this[this.tableAssignment.RES_UIDColumn]));
+                }
+                set {
+                    this[this.tableAssignment.RES_UIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Guid ASSN_PARENT_UID {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tableAssignment.ASSN_PARENT_UIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_PARENT_UID\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_PARENT_UIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ASSN_ACT_START {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssignment.ASSN_ACT_STARTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_ACT_START\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_ACT_STARTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ASSN_ACT_FINISH {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssignment.ASSN_ACT_FINISHColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_ACT_FINISH\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_ACT_FINISHColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ASSN_WORK_CONTOUR {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssignment.ASSN_WORK_CONTOURColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_WORK_CONTOUR\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_WORK_CONTOURColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ASSN_DELAY {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssignment.ASSN_DELAYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_DELAY\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_DELAYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ASSN_LEVELING_DELAY {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssignment.ASSN_LEVELING_DELAYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_LEVELING_DELAY\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_LEVELING_DELAYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ASSN_COST_RATE_TABLE {
+                get {
+                    try {
+                        return ((int)(this[this.tableAssignment.ASSN_COST_RATE_TABLEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_COST_RATE_TABLE\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_COST_RATE_TABLEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ASSN_UNITS {
+                get {
+                    try {
+                        return ((double)(this[this.tableAssignment.ASSN_UNITSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_UNITS\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_UNITSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ASSN_WORK {
+                get {
+                    try {
+                        return ((double)(this[this.tableAssignment.ASSN_WORKColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_WORK\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_WORKColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ASSN_ACT_WORK {
+                get {
+                    try {
+                        return ((double)(this[this.tableAssignment.ASSN_ACT_WORKColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_ACT_WORK\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_ACT_WORKColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ASSN_REG_WORK {
+                get {
+                    try {
+                        return ((double)(this[this.tableAssignment.ASSN_REG_WORKColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_REG_WORK\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_REG_WORKColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ASSN_OVT_WORK {
+                get {
+                    try {
+                        return ((double)(this[this.tableAssignment.ASSN_OVT_WORKColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_OVT_WORK\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_OVT_WORKColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ASSN_REM_WORK {
+                get {
+                    try {
+                        return ((double)(this[this.tableAssignment.ASSN_REM_WORKColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_REM_WORK\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_REM_WORKColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ASSN_ACT_OVT_WORK {
+                get {
+                    try {
+                        return ((double)(this[this.tableAssignment.ASSN_ACT_OVT_WORKColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_ACT_OVT_WORK\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_ACT_OVT_WORKColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ASSN_REM_OVT_WORK {
+                get {
+                    try {
+                        return ((double)(this[this.tableAssignment.ASSN_REM_OVT_WORKColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_REM_OVT_WORK\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_REM_OVT_WORKColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ASSN_START_DATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssignment.ASSN_START_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_START_DATE\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_START_DATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime ASSN_FINISH_DATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssignment.ASSN_FINISH_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ASSN_FINISH_DATE\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.ASSN_FINISH_DATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double AB_WORK {
+                get {
+                    try {
+                        return ((double)(this[this.tableAssignment.AB_WORKColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AB_WORK\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.AB_WORKColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime AB_START {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssignment.AB_STARTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AB_START\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.AB_STARTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime AB_FINISH {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableAssignment.AB_FINISHColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AB_FINISH\' in table \'Assignment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAssignment.AB_FINISHColumn] = value;
+                }
+            }
             
             /// <summary>
             /// The debugger steps over these accessors, so a StrongTypingException raised here
@@ -977,7 +1336,668 @@ namespace SvcWinProj {
                 // assigned again.
                 this[this.tableAssignment.ASSN_COST_RATE_TABLEColumn] = global::System.Convert.DBNull;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_UNITSNull() {
+                return this.IsNull(this.tableAssignment.ASSN_UNITSColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_UNITSNull() {
+                this[this.tableAssignment.ASSN_UNITSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_WORKNull() {
+                return this.IsNull(this.tableAssignment.ASSN_WORKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_WORKNull() {
+                this[this.tableAssignment.ASSN_WORKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_ACT_WORKNull() {
+                return this.IsNull(this.tableAssignment.ASSN_ACT_WORKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_ACT_WORKNull() {
+                this[this.tableAssignment.ASSN_ACT_WORKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_REG_WORKNull() {
+                return this.IsNull(this.tableAssignment.ASSN_REG_WORKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_REG_WORKNull() {
+                this[this.tableAssignment.ASSN_REG_WORKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_OVT_WORKNull() {
+                return this.IsNull(this.tableAssignment.ASSN_OVT_WORKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_OVT_WORKNull() {
+                this[this.tableAssignment.ASSN_OVT_WORKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_REM_WORKNull() {
+                return this.IsNull(this.tableAssignment.ASSN_REM_WORKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_REM_WORKNull() {
+                this[this.tableAssignment.ASSN_REM_WORKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_ACT_OVT_WORKNull() {
+                return this.IsNull(this.tableAssignment.ASSN_ACT_OVT_WORKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_ACT_OVT_WORKNull() {
+                this[this.tableAssignment.ASSN_ACT_OVT_WORKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_REM_OVT_WORKNull() {
+                return this.IsNull(this.tableAssignment.ASSN_REM_OVT_WORKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_REM_OVT_WORKNull() {
+                this[this.tableAssignment.ASSN_REM_OVT_WORKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_START_DATENull() {
+                return this.IsNull(this.tableAssignment.ASSN_START_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_START_DATENull() {
+                this[this.tableAssignment.ASSN_START_DATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_FINISH_DATENull() {
+                return this.IsNull(this.tableAssignment.ASSN_FINISH_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_FINISH_DATENull() {
+                this[this.tableAssignment.ASSN_FINISH_DATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAB_WORKNull() {
+                return this.IsNull(this.tableAssignment.AB_WORKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAB_WORKNull() {
+                this[this.tableAssignment.AB_WORKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAB_STARTNull() {
+                return this.IsNull(this.tableAssignment.AB_STARTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAB_STARTNull() {
+                this[this.tableAssignment.AB_STARTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAB_FINISHNull() {
+                return this.IsNull(this.tableAssignment.AB_FINISHColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAB_FINISHNull() {
+                this[this.tableAssignment.AB_FINISHColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAB_COST_PER_USENull() {
+                return this.IsNull(this.tableAssignment.AB_COST_PER_USEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAB_COST_PER_USENull() {
+                this[this.tableAssignment.AB_COST_PER_USEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAB_COSTNull() {
+                return this.IsNull(this.tableAssignment.AB_COSTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAB_COSTNull() {
+                this[this.tableAssignment.AB_COSTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_RESUME_DATENull() {
+                return this.IsNull(this.tableAssignment.ASSN_RESUME_DATEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_RESUME_DATENull() {
+                this[this.tableAssignment.ASSN_RESUME_DATEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_STOP_DATENull() {
+                return this.IsNull(this.tableAssignment.ASSN_STOP_DATEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_STOP_DATENull() {
+                this[this.tableAssignment.ASSN_STOP_DATEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_ENTSUMPROJIDNull() {
+                return this.IsNull(this.tableAssignment.ASSN_ENTSUMPROJIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_ENTSUMPROJIDNull() {
+                this[this.tableAssignment.ASSN_ENTSUMPROJIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_COSTNull() {
+                return this.IsNull(this.tableAssignment.ASSN_COSTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_COSTNull() {
+                this[this.tableAssignment.ASSN_COSTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_ACT_COSTNull() {
+                return this.IsNull(this.tableAssignment.ASSN_ACT_COSTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_ACT_COSTNull() {
+                this[this.tableAssignment.ASSN_ACT_COSTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_ACT_OVT_COSTNull() {
+                return this.IsNull(this.tableAssignment.ASSN_ACT_OVT_COSTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_ACT_OVT_COSTNull() {
+                this[this.tableAssignment.ASSN_ACT_OVT_COSTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_REM_COSTNull() {
+                return this.IsNull(this.tableAssignment.ASSN_REM_COSTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_REM_COSTNull() {
+                this[this.tableAssignment.ASSN_REM_COSTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_REM_OVT_COSTNull() {
+                return this.IsNull(this.tableAssignment.ASSN_REM_OVT_COSTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_REM_OVT_COSTNull() {
+                this[this.tableAssignment.ASSN_REM_OVT_COSTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_OVT_COSTNull() {
+                return this.IsNull(this.tableAssignment.ASSN_OVT_COSTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_OVT_COSTNull() {
+                this[this.tableAssignment.ASSN_OVT_COSTColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTASK_NAMENull() {
+                return this.IsNull(this.tableAssignment.TASK_NAMEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTASK_NAMENull() {
+                this[this.tableAssignment.TASK_NAMEColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRES_NAMENull() {
+                return this.IsNull(this.tableAssignment.RES_NAMEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRES_NAMENull() {
+                this[this.tableAssignment.RES_NAMEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_PCT_WORK_COMPLETENull() {
+                return this.IsNull(this.tableAssignment.ASSN_PCT_WORK_COMPLETEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_PCT_WORK_COMPLETENull() {
+                this[this.tableAssignment.ASSN_PCT_WORK_COMPLETEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_ACWPNull() {
+                return this.IsNull(this.tableAssignment.ASSN_ACWPColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_ACWPNull() {
+                this[this.tableAssignment.ASSN_ACWPColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_BCWPNull() {
+                return this.IsNull(this.tableAssignment.ASSN_BCWPColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_BCWPNull() {
+                this[this.tableAssignment.ASSN_BCWPColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_BCWSNull() {
+                return this.IsNull(this.tableAssignment.ASSN_BCWSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_BCWSNull() {
+                this[this.tableAssignment.ASSN_BCWSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_BOOKING_TYPENull() {
+                return this.IsNull(this.tableAssignment.ASSN_BOOKING_TYPEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_BOOKING_TYPENull() {
+                this[this.tableAssignment.ASSN_BOOKING_TYPEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_DEMAND_REQNull() {
+                return this.IsNull(this.tableAssignment.ASSN_DEMAND_REQColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_DEMAND_REQNull() {
+                this[this.tableAssignment.ASSN_DEMAND_REQColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_MATERIAL_RATE_FMTNull() {
+                return this.IsNull(this.tableAssignment.ASSN_MATERIAL_RATE_FMTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_MATERIAL_RATE_FMTNull() {
+                this[this.tableAssignment.ASSN_MATERIAL_RATE_FMTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_DELAY_FMTNull() {
+                return this.IsNull(this.tableAssignment.ASSN_DELAY_FMTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_DELAY_FMTNull() {
+                this[this.tableAssignment.ASSN_DELAY_FMTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_START_VARNull() {
+                return this.IsNull(this.tableAssignment.ASSN_START_VARColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_START_VARNull() {
+                this[this.tableAssignment.ASSN_START_VARColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_FINISH_VARNull() {
+                return this.IsNull(this.tableAssignment.ASSN_FINISH_VARColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_FINISH_VARNull() {
+                this[this.tableAssignment.ASSN_FINISH_VARColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_HAS_LINKED_FIELDSNull() {
+                return this.IsNull(this.tableAssignment.ASSN_HAS_LINKED_FIELDSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_HAS_LINKED_FIELDSNull() {
+                this[this.tableAssignment.ASSN_HAS_LINKED_FIELDSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_IS_CONFIRMEDNull() {
+                return this.IsNull(this.tableAssignment.ASSN_IS_CONFIRMEDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_IS_CONFIRMEDNull() {
+                this[this.tableAssignment.ASSN_IS_CONFIRMEDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_IS_PUBLISHEDNull() {
+                return this.IsNull(this.tableAssignment.ASSN_IS_PUBLISHEDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_IS_PUBLISHEDNull() {
+                this[this.tableAssignment.ASSN_IS_PUBLISHEDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_IS_OVERALLOCATEDNull() {
+                return this.IsNull(this.tableAssignment.ASSN_IS_OVERALLOCATEDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_IS_OVERALLOCATEDNull() {
+                this[this.tableAssignment.ASSN_IS_OVERALLOCATEDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_RES_TYPENull() {
+                return this.IsNull(this.tableAssignment.ASSN_RES_TYPEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_RES_TYPENull() {
+                this[this.tableAssignment.ASSN_RES_TYPEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_RESPONSE_PENDINGNull() {
+                return this.IsNull(this.tableAssignment.ASSN_RESPONSE_PENDINGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_RESPONSE_PENDINGNull() {
+                this[this.tableAssignment.ASSN_RESPONSE_PENDINGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_UPDATE_NEEDEDNull() {
+                return this.IsNull(this.tableAssignment.ASSN_UPDATE_NEEDEDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_UPDATE_NEEDEDNull() {
+                this[this.tableAssignment.ASSN_UPDATE_NEEDEDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRES_UID_OWNERNull() {
+                return this.IsNull(this.tableAssignment.RES_UID_OWNERColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRES_UID_OWNERNull() {
+                this[this.tableAssignment.RES_UID_OWNERColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_BUDGET_COSTNull() {
+                return this.IsNull(this.tableAssignment.ASSN_BUDGET_COSTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_BUDGET_COSTNull() {
+                this[this.tableAssignment.ASSN_BUDGET_COSTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_BUDGET_WORKNull() {
+                return this.IsNull(this.tableAssignment.ASSN_BUDGET_WORKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_BUDGET_WORKNull() {
+                this[this.tableAssignment.ASSN_BUDGET_WORKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPROJ_NAMENull() {
+                return this.IsNull(this.tableAssignment.PROJ_NAMEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPROJ_NAMENull() {
+                this[this.tableAssignment.PROJ_NAMEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPROJ_OPT_CURRENCY_DIGITSNull() {
+                return this.IsNull(this.tableAssignment.PROJ_OPT_CURRENCY_DIGITSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPROJ_OPT_CURRENCY_DIGITSNull() {
+                this[this.tableAssignment.PROJ_OPT_CURRENCY_DIGITSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPROJ_OPT_CURRENCY_POSITIONNull() {
+                return this.IsNull(this.tableAssignment.PROJ_OPT_CURRENCY_POSITIONColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPROJ_OPT_CURRENCY_POSITIONNull() {
+                this[this.tableAssignment.PROJ_OPT_CURRENCY_POSITIONColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPROJ_OPT_CURRENCY_SYMBOLNull() {
+                return this.IsNull(this.tableAssignment.PROJ_OPT_CURRENCY_SYMBOLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPROJ_OPT_CURRENCY_SYMBOLNull() {
+                this[this.tableAssignment.PROJ_OPT_CURRENCY_SYMBOLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_COST_VARNull() {
+                return this.IsNull(this.tableAssignment.ASSN_COST_VARColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_COST_VARNull() {
+                this[this.tableAssignment.ASSN_COST_VARColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_CVNull() {
+                return this.IsNull(this.tableAssignment.ASSN_CVColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_CVNull() {
+                this[this.tableAssignment.ASSN_CVColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_HYPERLINK_FRIENDLY_NAMENull() {
+                return this.IsNull(this.tableAssignment.ASSN_HYPERLINK_FRIENDLY_NAMEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_HYPERLINK_FRIENDLY_NAMENull() {
+                this[this.tableAssignment.ASSN_HYPERLINK_FRIENDLY_NAMEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_HYPERLINK_ADDRESSNull() {
+                return this.IsNull(this.tableAssignment.ASSN_HYPERLINK_ADDRESSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_HYPERLINK_ADDRESSNull() {
+                this[this.tableAssignment.ASSN_HYPERLINK_ADDRESSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAssignmentHyperlinkHrefNull() {
+                return this.IsNull(this.tableAssignment.AssignmentHyperlinkHrefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAssignmentHyperlinkHrefNull() {
+                this[this.tableAssignment.AssignmentHyperlinkHrefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_NOTESNull() {
+                return this.IsNull(this.tableAssignment.ASSN_NOTESColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_NOTESNull() {
+                this[this.tableAssignment.ASSN_NOTESColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_SVNull() {
+                return this.IsNull(this.tableAssignment.ASSN_SVColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_SVNull() {
+                this[this.tableAssignment.ASSN_SVColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_VACNull() {
+                return this.IsNull(this.tableAssignment.ASSN_VACColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_VACNull() {
+                this[this.tableAssignment.ASSN_VACColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsASSN_WORK_VARNull() {
+                return this.IsNull(this.tableAssignment.ASSN_WORK_VARColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetASSN_WORK_VARNull() {
+                this[this.tableAssignment.ASSN_WORK_VARColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRES_MATERIAL_LABELNull() {
+                return this.IsNull(this.tableAssignment.RES_MATERIAL_LABELColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRES_MATERIAL_LABELNull() {
+                this[this.tableAssignment.RES_MATERIAL_LABELColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRES_BOOKING_TYPENull() {
+                return this.IsNull(this.tableAssignment.RES_BOOKING_TYPEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRES_BOOKING_TYPENull() {
+                this[this.tableAssignment.RES_BOOKING_TYPEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRES_TYPENull() {
+                return this.IsNull(this.tableAssignment.RES_TYPEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRES_TYPENull() {
+                this[this.tableAssignment.RES_TYPEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRES_GROUPNull() {
+                return this.IsNull(this.tableAssignment.RES_GROUPColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRES_GROUPNull() {
+                this[this.tableAssignment.RES_GROUPColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsResourceIsGenericNull() {
+                return this.IsNull(this.tableAssignment.ResourceIsGenericColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetResourceIsGenericNull() {
+                this[this.tableAssignment.ResourceIsGenericColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMOD_DATENull() {
+                return this.IsNull(this.tableAssignment.MOD_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMOD_DATENull() {
+                this[this.tableAssignment.MOD_DATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCREATED_DATENull() {
+                return this.IsNull(this.tableAssignment.CREATED_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCREATED_DATENull() {
+                this[this.tableAssignment.CREATED_DATEColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }
+
 #pragma warning restore 1591

@@ -279,13 +279,13 @@ namespace SvcWinProj {
             
             private global::System.Data.DataColumn columnStatusManager;
 
-            private TaskRowChangeEventHandler afm;
+            private TaskRowChangeEventHandler taskRowChangedHandler;
 
-            private TaskRowChangeEventHandler afl;
+            private TaskRowChangeEventHandler taskRowChangingHandler;
 
-            private TaskRowChangeEventHandler afo;
+            private TaskRowChangeEventHandler taskRowDeletedHandler;
 
-            private TaskRowChangeEventHandler afn;
+            private TaskRowChangeEventHandler taskRowDeletingHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaskDataTable() {
@@ -1395,37 +1395,37 @@ namespace SvcWinProj {
             
             public event TaskRowChangeEventHandler TaskRowChanging {
                 add {
-                    this.afl += value;
+                    this.taskRowChangingHandler += value;
                 }
                 remove {
-                    this.afl -= value;
+                    this.taskRowChangingHandler -= value;
                 }
             }
             
             public event TaskRowChangeEventHandler TaskRowChanged {
                 add {
-                    this.afm += value;
+                    this.taskRowChangedHandler += value;
                 }
                 remove {
-                    this.afm -= value;
+                    this.taskRowChangedHandler -= value;
                 }
             }
             
             public event TaskRowChangeEventHandler TaskRowDeleting {
                 add {
-                    this.afn += value;
+                    this.taskRowDeletingHandler += value;
                 }
                 remove {
-                    this.afn -= value;
+                    this.taskRowDeletingHandler -= value;
                 }
             }
             
             public event TaskRowChangeEventHandler TaskRowDeleted {
                 add {
-                    this.afo += value;
+                    this.taskRowDeletedHandler += value;
                 }
                 remove {
-                    this.afo -= value;
+                    this.taskRowDeletedHandler -= value;
                 }
             }
             
@@ -1973,32 +1973,32 @@ namespace SvcWinProj {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.afm != null)) {
-                    this.afm(this, new TaskRowChangeEvent(((TaskRow)(e.Row)), e.Action));
+                if ((this.taskRowChangedHandler != null)) {
+                    this.taskRowChangedHandler(this, new TaskRowChangeEvent(((TaskRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.afl != null)) {
-                    this.afl(this, new TaskRowChangeEvent(((TaskRow)(e.Row)), e.Action));
+                if ((this.taskRowChangingHandler != null)) {
+                    this.taskRowChangingHandler(this, new TaskRowChangeEvent(((TaskRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.afo != null)) {
-                    this.afo(this, new TaskRowChangeEvent(((TaskRow)(e.Row)), e.Action));
+                if ((this.taskRowDeletedHandler != null)) {
+                    this.taskRowDeletedHandler(this, new TaskRowChangeEvent(((TaskRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.afn != null)) {
-                    this.afn(this, new TaskRowChangeEvent(((TaskRow)(e.Row)), e.Action));
+                if ((this.taskRowDeletingHandler != null)) {
+                    this.taskRowDeletingHandler(this, new TaskRowChangeEvent(((TaskRow)(e.Row)), e.Action));
                 }
             }
             

@@ -115,8 +115,7 @@ namespace Norsarex
         }
         public static string AD_GetUserNameFromDN(DirectoryEntry dirEnt, string DN)
         {
-            SearchResult searchResult = null;
-            searchResult = AD_SearchForDistinguishedName(dirEnt, DN);
+            SearchResult searchResult = AD_SearchForDistinguishedName(dirEnt, DN);
             if (searchResult != null)
             {
                 ResultPropertyValueCollection resultPropValCollection = searchResult.Properties["SAMAccountName"];
@@ -237,15 +236,15 @@ namespace Norsarex
         {
             const string projectServerSubUrl = "/_vti_bin/PSI/ProjectServer.svc";
 
-            string FULLPATH = PWApath + projectServerSubUrl;
+            string fullPath = PWApath + projectServerSubUrl;
 
             //Choose the security mode from the address scheme.
             BasicHttpBinding basicHttpBinding = null;
-            EndpointAddress basicHttpEndPoint = new EndpointAddress(FULLPATH);
+            EndpointAddress basicHttpEndPoint = new EndpointAddress(fullPath);
 
             // Any "https" in the path, in any case, selects transport security; otherwise
             // credentials go over plain HTTP with no message protection.
-            if (FULLPATH.ToLower().Contains("https"))
+            if (fullPath.ToLower().Contains("https"))
             {
                 basicHttpBinding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
             }
@@ -286,11 +285,11 @@ namespace Norsarex
             {
                 //Get the client credentials object.
                 PropertyInfo clientCredentialsProp = psiClient.GetType().GetProperty("ClientCredentials");
-                object clientCredentialsObject = clientCredentialsProp.GetValue(psiClient);
-                ((ClientCredentials)clientCredentialsObject).Windows.ClientCredential = new NetworkCredential(username, password, domain);
-                ((ClientCredentials)clientCredentialsObject).Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
-                ((ClientCredentials)clientCredentialsObject).UserName.UserName = username;
-                ((ClientCredentials)clientCredentialsObject).UserName.Password = password;
+                ClientCredentials clientCredentials = (ClientCredentials)clientCredentialsProp.GetValue(psiClient);
+                clientCredentials.Windows.ClientCredential = new NetworkCredential(username, password, domain);
+                clientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
+                clientCredentials.UserName.UserName = username;
+                clientCredentials.UserName.Password = password;
             }
         }
 
@@ -392,7 +391,7 @@ namespace Norsarex
 
                 // Only 200 counts as awake; other success codes and every exception, including
                 // HTTP error responses thrown by GetResponse, return false.
-                if (status == 200) return true;
+                if (status == (int)HttpStatusCode.OK) return true;
                 else return false;
 
             }

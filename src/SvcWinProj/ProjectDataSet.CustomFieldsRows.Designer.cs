@@ -313,7 +313,6 @@ namespace SvcWinProj {
             }
         }
         
-        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -633,7 +632,6 @@ namespace SvcWinProj {
                 this[this.tableTaskCustomFields.INDICATOR_VALUEColumn] = global::System.Convert.DBNull;
             }
         }
-        
         
         /// <summary>
         ///Represents strongly named DataRow class.
@@ -1026,7 +1024,6 @@ namespace SvcWinProj {
                 this[this.tableProjectResourceCustomFields.INDICATOR_VALUEColumn] = global::System.Convert.DBNull;
             }
         }
-        
         
         /// <summary>
         ///Represents strongly named DataRow class.

@@ -1561,7 +1561,6 @@ namespace SvcWinProj {
                 this.columnPROJ_WINPROJ_VERSION_NUMBER = base.Columns["PROJ_WINPROJ_VERSION_NUMBER"];
             }
             
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();

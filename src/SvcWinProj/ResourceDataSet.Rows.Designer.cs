@@ -686,7 +686,6 @@ namespace SvcWinProj {
             }
         }
         
-        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ResourceCustomFieldsRow : global::System.Data.DataRow {
             private ResourceCustomFieldsDataTable tableResourceCustomFields;
@@ -1028,7 +1027,6 @@ namespace SvcWinProj {
                 this[this.tableResourceCustomFields.INDICATOR_VALUEColumn] = global::System.Convert.DBNull;
             }
         }
-        
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class CalendarExceptionsRow : global::System.Data.DataRow {
@@ -1464,7 +1462,6 @@ namespace SvcWinProj {
             }
         }
         
-        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ResourceRatesRow : global::System.Data.DataRow {
             private ResourceRatesDataTable tableResourceRates;
@@ -1607,7 +1604,6 @@ namespace SvcWinProj {
             }
         }
         
-        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ResourceAvailabilitiesRow : global::System.Data.DataRow {
             private ResourceAvailabilitiesDataTable tableResourceAvailabilities;
@@ -1716,7 +1712,6 @@ namespace SvcWinProj {
                 this[this.tableResourceAvailabilities.RES_AVAIL_UNITSColumn] = global::System.Convert.DBNull;
             }
         }
-        
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ResourcesRowChangeEvent : global::System.EventArgs {
